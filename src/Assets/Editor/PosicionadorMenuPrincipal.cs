@@ -1,0 +1,39 @@
+using UnityEngine;
+using UnityScript;
+using System;
+using Boo;
+using UnityScript.Lang;
+using Boo.Lang;
+
+[Serializable]
+public class PosicionadorMenuPrincipal : MonoBehaviour
+{
+	 public GUITexture[] fondo_botones_izquierda;
+	
+	 private float separacion;
+	
+	
+	public virtual void Awake()
+	{
+		this.separacion = Screen.height * 0.005f;
+		float y = Screen.height - (this.fondo_botones_izquierda[0].guiTexture.pixelInset.height + this.separacion) * (float)9;
+		Rect pixelInset;
+		(pixelInset = this.fondo_botones_izquierda[0].guiTexture.pixelInset).y = y;
+		this.fondo_botones_izquierda[0].guiTexture.pixelInset = pixelInset;
+		for (int i = 1; i < this.fondo_botones_izquierda.Length; i++)
+		{
+			float y2 = this.fondo_botones_izquierda[i - 1].guiTexture.pixelInset.y + this.fondo_botones_izquierda[i].guiTexture.pixelInset.height + this.separacion;
+			Rect pixelInset2;
+			(pixelInset2 = this.fondo_botones_izquierda[i].guiTexture.pixelInset).y = y2;
+			this.fondo_botones_izquierda[i].guiTexture.pixelInset = pixelInset2;
+		}
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+	public PosicionadorMenuPrincipal()
+	{
+	}
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+
+	[System.Serializable]
+	[ExecuteInEditMode]
+	public class RotacionGente : MonoBehaviour
+	{
+		public Transform obj;
+		public void  Start (){
+			float rotacion_x = obj.transform.rotation.x;
+
+			Quaternion temp_rot = transform.rotation;
+			temp_rot.x = rotacion_x;
+			transform.rotation = temp_rot;
+
+			int espesor_linea = 40;
+
+			Vector3 temp_scal = transform.localScale;
+			temp_scal.x = espesor_linea;
+			transform.localScale = temp_scal;
+
+			int separador = 4;
+
+			Vector3 temp_scal2 = transform.localScale;
+			temp_scal2.y = separador;
+			transform.localScale = temp_scal2;
+		}
+
+		public void  Update (){
+
+		}
+	}

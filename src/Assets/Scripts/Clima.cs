@@ -1,0 +1,8 @@
+using UnityEngine;
+
+[System.Serializable]
+public enum Clima
+{
+	soleado = 0,
+	lluvioso = 1,
+}

@@ -1,0 +1,22 @@
+using Boo.Lang.Runtime;
+using UnityEngine;
+using UnityScript.Lang;
+
+[System.Serializable]
+public class IndicadorCheckPoint : MonoBehaviour
+{
+    public virtual void OnDrawGizmos()
+    {
+        Gizmos.DrawIcon(new Vector3(((Component)this).transform.position.x, 50f, ((Component)this).transform.position.z), "icono_checkpoint.png", false);
+    }
+
+    public virtual void OnDrawGizmosSelected()
+    {
+        Gizmos.DrawIcon(new Vector3(((Component)this).transform.position.x, 50f, ((Component)this).transform.position.z), "icono_checkpoint.png", false);
+    }
+
+    
+    public virtual void Main()
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+[ExecuteInEditMode()]
+public class PosicionadorAlturaArbol : MonoBehaviour
+{	
+	public GameObject sombra_arbol;
+	void Awake()
+	{
+		enabled = false;
+	}
+	
+	void Update () {
+		
+	}
+	
+	public virtual void PosicionarArbol () {
+		float altura;
+		RaycastHit hit;
+		if(Physics.Raycast(new Vector3(transform.position.x,200,transform.position.z),-Vector3.up, out hit, 1000) && hit.collider.gameObject.tag == "Terreno")
+		{
+			altura = hit.point.y;		
+			Vector3 posicion = transform.localPosition;
+			posicion.y = altura;
+			transform.localPosition = posicion;
+			sombra_arbol.transform.rotation = Quaternion.FromToRotation(-Vector3.forward,hit.normal);
+		}			
+	}
+}

@@ -1,0 +1,138 @@
+using UnityEngine;
+using System.Collections;
+using System;
+
+[Serializable]
+public class LogicaPanelInformacion : MonoBehaviour
+{
+    public GUITexture boton_cerrar_panel;
+    private bool boton_cerrar_panel_pulsado;
+    public GameObject boton_informacion;
+    public AudioSource sonido_boton;
+    public AudioSource sonido_desplazamiento_botones;
+    public PosicionadorPanelInformacion script_posicionador_panel_informacion;
+    public GUIText texto_informacion_escena;
+    public GUIText texto_informacion_dinero_insuficiente;
+    public GUIText texto_informacion_i_mas_d_insuficiente;
+    public GameObject gui_escena;
+    private GUIText[] array_mensajes;
+    private Vector2 input_position;
+
+    public virtual void Awake()
+    {
+        array_mensajes = (GUIText[])new UnityScript.Lang.Array(3).ToBuiltin(typeof(GUIText));
+        array_mensajes[0] = texto_informacion_escena;
+        array_mensajes[1] = texto_informacion_dinero_insuficiente;
+        array_mensajes[2] = texto_informacion_i_mas_d_insuficiente;
+    }
+
+    public virtual void Update()
+    {
+        int i = 0;
+        while (i < Input.touchCount)
+        {
+            if (TouchPhase.Began == Input.GetTouch(i).phase)
+            {
+                input_position = Input.GetTouch(i).position;
+                if (boton_cerrar_panel.HitTest((Vector3)input_position))
+                {
+                    boton_cerrar_panel_pulsado = true;
+                    float a = 0.3f;
+                    Color color = boton_cerrar_panel.color;
+                    float num;
+                    color.a = num = a;
+                    Color color2;
+                    boton_cerrar_panel.color = color2 = color;
+                }
+            }
+            i++;
+        }
+        ControlOnOverBotones();
+        i = 0;
+        while (i < Input.touchCount)
+        {
+            if (TouchPhase.Ended == Input.GetTouch(i).phase)
+            {
+                input_position = Input.GetTouch(i).position;
+                if (boton_cerrar_panel_pulsado)
+                {
+                    if (boton_cerrar_panel.HitTest((Vector3)input_position))
+                    {
+                        boton_cerrar_panel_pulsado = false;
+                        float a2 = 0.5f;
+                        Color color3 = boton_cerrar_panel.color;
+                        float num;
+                        color3.a = num = a2;
+                        Color color2;
+                        boton_cerrar_panel.color = color2 = color3;
+                        StartCoroutine(script_posicionador_panel_informacion.DesaparecerPorDerecha());
+                        ActivarSonidoBoton();
+                    }
+                    else
+                    {
+                        boton_cerrar_panel_pulsado = false;
+                        float a3 = 0.5f;
+                        Color color4 = boton_cerrar_panel.color;
+                        float num2;
+                        color4.a = num2 = a3;
+                        Color color2;
+                        boton_cerrar_panel.color = color2 = color4;
+                    }
+                }
+            }
+            i++;
+        }
+    }
+
+    public virtual void SetMensajeInformacion(string t)
+    {
+        texto_informacion_escena.text = t;
+    }
+
+    public virtual void SetMensaje(int msj)
+    {
+        array_mensajes[0].gameObject.SetActive(false);
+        array_mensajes[1].gameObject.SetActive(false);
+        array_mensajes[2].gameObject.SetActive(false);
+        array_mensajes[msj].gameObject.SetActive(true);
+    }
+
+    public virtual void DesactivarGUI()
+    {
+        gui_escena.SetActive(false);
+        boton_informacion.SetActive(false);
+    }
+
+    public virtual IEnumerator ActivarGUI(float t)
+    {
+        yield return new WaitForSeconds(t);
+        gui_escena.SetActive(true);
+        boton_informacion.SetActive(true);
+    }
+
+    public virtual void ControlOnOverBotones()
+    {
+        for (int i = 0; i < Input.touchCount; i++)
+        {
+            input_position = Input.GetTouch(i).position;
+            if (!boton_cerrar_panel.HitTest((Vector3)input_position))
+            {
+                float a = 0.5f;
+                Color color = boton_cerrar_panel.color;
+                float num;
+                color.a = num = a;
+                Color color2;
+                boton_cerrar_panel.color = color2 = color;
+            }
+        }
+    }
+
+    public virtual void ActivarSonidoBoton()
+    {
+        sonido_boton.PlayOneShot(sonido_boton.clip, 1f);
+    }
+
+    public virtual void Main()
+    {
+    }
+}
