@@ -68,7 +68,7 @@ public class ReseteoVariablesGlobales : MonoBehaviour
 				VariablesGlobales.SetConsejosMostrados(0);
 		
 				//Logros
-				for(i=0; i<39;i++){
+				for(i=0; i<40;i++){
 					PlayerPrefs.SetInt("Logro_" + i + "Desbloqueado", 0);
 				}
 		

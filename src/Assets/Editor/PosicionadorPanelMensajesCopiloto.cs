@@ -15,7 +15,7 @@ public class PosicionadorPanelMensajesCopiloto : MonoBehaviour
 	{
 		float num = this.fondo.guiTexture.pixelInset.height * 1.2f;
 		Rect pixelInset;
-		(pixelInset = this.fondo.guiTexture.pixelInset).y = num;
+		pixelInset = this.fondo.guiTexture.pixelInset; pixelInset.y = num;
 		this.fondo.guiTexture.pixelInset = pixelInset;
 	}
 	

@@ -30,7 +30,7 @@ public class GameLogic : MonoBehaviour
 
     public GUICarrera script_guicarrera;
 
-    public cn script_cronometro;
+    public ControlCronometro script_cronometro;
 
     bool crono_iniciado;
 

@@ -827,6 +827,9 @@ public class TextoJuego : MonoBehaviour
 	
 	
 
+	// al cargar cada escena se aplica el idioma guardado
+	public virtual void Awake() { EstablecerIdioma(VariablesGlobales.GetIdiomaSeleccionadoGuardado()); }
+
 	public static void EstablecerIdioma(int indice_idioma)
 	{
 		boton_continuar_mundial 				= array_boton_continuar_mundial[indice_idioma];

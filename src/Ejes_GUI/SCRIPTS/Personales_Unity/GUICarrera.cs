@@ -63,7 +63,7 @@ public class GUICarrera : UnityEngine.MonoBehaviour
     public UnityEngine.GUIText guitext_posicion_icono;
     private DepositoGasolina script_deposito_gasolina;
     private GameLogic script_game_logic;
-    public cn script_cronometro;
+    public ControlCronometro script_cronometro;
     public InstanciadorPlayers script_instanciador_players;
     private UnityEngine.GameObject[] array_coches_carrera;
     private Coche[] array_script_coches;

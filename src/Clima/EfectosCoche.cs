@@ -1,0 +1,5 @@
+using UnityEngine;
+
+// efectos visuales del coche del usuario (ClimaCarrera lo busca en el coche Player)
+public class EfectosCoche : MonoBehaviour {
+}

@@ -1,0 +1,36 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Cada prueba empieza con el motor vacio y carga su escena de la tabla de examples/Escenas.
+public abstract class PruebaEscena
+{
+	protected readonly StringWriter salida = new StringWriter();
+
+	protected PruebaEscena()
+	{
+		Motor.Reiniciar();
+		Motor.Salida = salida;
+		Time.timeScale = 1;
+	}
+
+	protected void Cargar(string escena)
+	{
+		Anfitrion.Iniciar(escena);
+	}
+
+	protected string Ejecutar(params string[] ordenes)
+	{
+		int desde = salida.ToString().Length;
+		foreach (string o in ordenes) Anfitrion.Ejecutar(o);
+		return salida.ToString().Substring(desde);
+	}
+
+	protected void SinErrores() => Assert.Empty(Motor.Errores);
+
+	protected static T Componente<T>(string objeto) where T : Component =>
+		Motor.Objetos.Where(g => g.name == objeto).Select(g => g.GetComponent<T>()).First(c => c != null);
+}
