@@ -9,6 +9,7 @@ public static partial class Escenas
 	public static void Registrar()
 	{
 		Motor.RegistrarEscena("EscenaMenuPrincipal", MenuPrincipal);
+		RegistrarMenus();
 	}
 
 	// ---- ayudas ----

@@ -141,9 +141,9 @@ namespace UnityEngine
 			if (o is GameObject go)
 			{
 				foreach (Transform hijo in go.transform) DestruirYa(hijo.gameObject);
-				foreach (Component c in go.componentes.ToList()) DestruirYa(c);
+				foreach (Component c in go.componentes.Where(c => !(c is Transform)).ToList()) DestruirYa(c);
 				go.transform.Quitar();
-				go.destruido = true;
+				go.destruido = go.transform.destruido = true;
 				objetos.Remove(go);
 			}
 			else if (o is Component c)
@@ -220,7 +220,8 @@ namespace UnityEngine
 		{
 			for (int i = desde; i < objetos.Count; i++)
 				for (int j = 0; j < objetos[i].componentes.Count; j++)
-					if (objetos[i].componentes[j] is MonoBehaviour mb)
+					if (objetos[i].componentes[j] is AudioSource sonido && sonido.clip == null) sonido.clip = new AudioClip { name = sonido.name };
+					else if (objetos[i].componentes[j] is MonoBehaviour mb)
 						foreach (FieldInfo f in CamposSerializados(mb.GetType()))
 						{
 							object valor = f.GetValue(mb);
