@@ -71,10 +71,13 @@ public static partial class Escenas
 	static void MenuPrincipal()
 	{
 		Comunes();
-		Objeto("Main Camera").AddComponent<MantenerRotacionPosicionEntreEscenas>();
+		GameObject.Find("Main Camera").AddComponent<MantenerRotacionPosicionEntreEscenas>();
 		GameObject gestor = Objeto("GestionadorEscena");
-		gestor.AddComponent<ConfiguracionRenderSetting>();
-		gestor.AddComponent<ConfiguradorColorGUITexturesEscena>();
+		ConfiguracionRenderSetting render = gestor.AddComponent<ConfiguracionRenderSetting>();
+		render.intensidad_luz_despejado = 0.8f;
+		render.inicio_distancia_niebla = 100;
+		ConfiguradorColorGUITexturesEscena colores = gestor.AddComponent<ConfiguradorColorGUITexturesEscena>();
+		colores.color_guitextures_fondo_generico_0 = new Color(0.1f, 0.2f, 0.6f, 0.5f);
 		gestor.AddComponent<IniciarPublicidad>();
 		gestor.AddComponent<ReseteoVariablesGlobales>();
 		Con<MusicaFondo>("MusicaFondo").tag = "ObjetoMusicaFondo";

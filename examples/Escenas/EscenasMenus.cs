@@ -164,8 +164,10 @@ public static partial class Escenas
 		Comunes();
 		GameObject gui = Objeto("GUIEscena");
 		gui.AddComponent<TextoEscenaTrofeos>();
-		Con<OrientarTrofeos>("Trofeos");
-		Con<PosicionadorPuntoTrofeo>("PuntoTrofeo");
-		Con<RotacionGente>("Gente");
+		Transform coche = Objeto("Coche").transform;
+		coche.position = new Vector3(10, 0, 10);
+		Con<OrientarTrofeos>("Trofeos").coche = coche;
+		Con<PosicionadorPuntoTrofeo>("PuntoTrofeo").distancia = 5;
+		Con<RotacionGente>("Gente").obj = coche;
 	}
 }

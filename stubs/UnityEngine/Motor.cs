@@ -138,24 +138,30 @@ namespace UnityEngine
 		static void DestruirYa(Object o)
 		{
 			if (o == null) return;
-			if (o is GameObject go)
+			GameObject go = o as GameObject;
+			if (o is Transform t) go = t.gameObject;
+			// como en Unity, todo el arbol recibe OnDisable y OnDestroy antes de desaparecer
+			List<GameObject> arbol = go != null ? Arbol(go) : new List<GameObject>();
+			List<Component> componentes = go != null ? arbol.SelectMany(g => g.componentes).ToList() : new List<Component> { (Component)o };
+			foreach (MonoBehaviour mb in componentes.OfType<MonoBehaviour>())
+				if (mb.habilitadoLlamado) { mb.habilitadoLlamado = false; Llamar(mb, "OnDisable"); }
+			foreach (MonoBehaviour mb in componentes.OfType<MonoBehaviour>())
+				if (mb.despierto) Llamar(mb, "OnDestroy");
+			foreach (Component c in componentes)
 			{
-				foreach (Transform hijo in go.transform) DestruirYa(hijo.gameObject);
-				foreach (Component c in go.componentes.Where(c => !(c is Transform)).ToList()) DestruirYa(c);
-				go.transform.Quitar();
-				go.destruido = go.transform.destruido = true;
-				objetos.Remove(go);
-			}
-			else if (o is Component c)
-			{
-				if (c is Transform) { DestruirYa(c.gameObject); return; }
-				if (c is MonoBehaviour mb && mb.habilitadoLlamado) { mb.habilitadoLlamado = false; Llamar(mb, "OnDisable"); }
-				if (c is MonoBehaviour mb2 && mb2.despierto) Llamar(mb2, "OnDestroy");
 				c.destruido = true;
-				c.gameObject.componentes.Remove(c);
-				if (c is MonoBehaviour mb3) DetenerCorrutinas(mb3);
+				if (c is MonoBehaviour mb) DetenerCorrutinas(mb);
+				if (go == null) c.gameObject.componentes.Remove(c);
 			}
-			else o.destruido = true;
+			foreach (GameObject g in arbol) { g.destruido = true; objetos.Remove(g); }
+			go?.transform.Quitar();
+		}
+
+		static List<GameObject> Arbol(GameObject go)
+		{
+			List<GameObject> arbol = new List<GameObject> { go };
+			foreach (Transform hijo in go.transform) arbol.AddRange(Arbol(hijo.gameObject));
+			return arbol;
 		}
 
 		// ---- corrutinas ----

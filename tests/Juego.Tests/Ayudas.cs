@@ -29,7 +29,7 @@ public abstract class PruebaEscena
 		return salida.ToString().Substring(desde);
 	}
 
-	protected void SinErrores() => Assert.Empty(Motor.Errores);
+	protected void SinErrores() => Assert.True(Motor.Errores.Count == 0, string.Join("\n", Motor.Errores));
 
 	protected static T Componente<T>(string objeto) where T : Component =>
 		Motor.Objetos.Where(g => g.name == objeto).Select(g => g.GetComponent<T>()).First(c => c != null);
