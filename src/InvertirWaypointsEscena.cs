@@ -26,5 +26,6 @@ public class InvertirWaypointsEscena : MonoBehaviour
 		{
 			script_waypoints[i].SetNext(script_waypoints[i - 1]);
 		}
+		script_waypoints[0].SetNext(script_waypoints[numero_waypoints - 1]);
 	}
 }

@@ -10,6 +10,7 @@ public static partial class Escenas
 	{
 		Motor.RegistrarEscena("EscenaMenuPrincipal", MenuPrincipal);
 		RegistrarMenus();
+		RegistrarCarreras();
 	}
 
 	// ---- ayudas ----

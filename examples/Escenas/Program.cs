@@ -72,7 +72,7 @@ public static class Anfitrion
 		List<GameObject> activos = Motor.Objetos.Where(g => g.activeInHierarchy).ToList();
 		foreach (GUIText t in activos.Select(g => g.guiText).Where(t => t != null && t.enabled && t.text != ""))
 			s.WriteLine("  " + t.name + ": " + t.text.Replace("\n", " | "));
-		s.WriteLine("  GUITextures: " + string.Join(", ", activos.Where(g => g.guiTexture != null && g.guiTexture.enabled).Select(g => g.name)));
+		s.WriteLine("  GUITextures: " + string.Join(", ", activos.Where(g => g.guiTexture != null && g.guiTexture.enabled).Select(g => g.name + (g.guiTexture.texture != null ? "=" + g.guiTexture.texture.name : ""))));
 		if (Motor.Etiquetas.Count > 0) s.WriteLine("  OnGUI:\n    " + string.Join(" ", Motor.Etiquetas).Replace(" \n ", "\n    ").TrimEnd());
 		foreach (var p in PlayerPrefs.Valores.Where(p => !prefsMostradas.TryGetValue(p.Key, out object v) || !v.Equals(p.Value)).OrderBy(p => p.Key))
 			s.WriteLine("  PlayerPrefs " + p.Key + " = " + Convert.ToString(p.Value, CultureInfo.InvariantCulture));

@@ -478,6 +478,7 @@ public class Coche : MonoBehaviour {
 							
 			
 			//establece el script del indicador de progreso mostrar
+			script_indicador_progreso_cambio_ruedas.SetTiempoParada(tiempo_parada);
 			script_indicador_progreso_cambio_ruedas.gameObject.SetActive(true);
 			
 				

@@ -69,15 +69,9 @@ public class ControlCocheUsuario : MonoBehaviour
 		sonido_boton.PlayOneShot(sonido_boton.clip, 1);
 	}
 	
-	//muestra el carril ocupado; en el carril de boxes (3) no se puede cambiar de carril
+	//muestra el carril ocupado; en boxes (carril 3) ninguno
 	public virtual void EstablecerIconoBotones(int carril)
 	{
-		if(carril == 3)
-		{
-			boton_carril_izquierda.gameObject.SetActive(false);
-			boton_carril_derecha.gameObject.SetActive(false);
-			return;
-		}
 		boton_carril_izquierda.texture = (carril == 2) ? textura_carril_actual : textura_carril_libre;
 		boton_carril_derecha.texture = (carril == 0) ? textura_carril_actual : textura_carril_libre;
 	}

@@ -96,13 +96,14 @@ namespace UnityEngine
 			Time.Avanzar();
 			Input.SiguienteFrame();
 			IniciarPendientes();
-			foreach (MonoBehaviour mb in Scripts()) if (mb.iniciado && Listo(mb)) Llamar(mb, "FixedUpdate");
-			foreach (MonoBehaviour mb in Scripts()) if (mb.iniciado && Listo(mb)) Llamar(mb, "Update");
+			List<MonoBehaviour> scripts = Scripts();
+			foreach (MonoBehaviour mb in scripts) if (mb.iniciado && Listo(mb)) Llamar(mb, "FixedUpdate");
+			foreach (MonoBehaviour mb in scripts) if (mb.iniciado && Listo(mb)) Llamar(mb, "Update");
 			foreach (Coroutine c in corrutinas.ToList()) if (!c.terminada && c.Lista()) Avanzar(c);
 			corrutinas.RemoveAll(c => c.terminada);
-			foreach (MonoBehaviour mb in Scripts()) if (mb.iniciado && Listo(mb)) Llamar(mb, "LateUpdate");
+			foreach (MonoBehaviour mb in scripts) if (mb.iniciado && Listo(mb)) Llamar(mb, "LateUpdate");
 			Etiquetas.Clear();
-			foreach (MonoBehaviour mb in Scripts()) if (Listo(mb)) Llamar(mb, "OnGUI");
+			foreach (MonoBehaviour mb in scripts) if (Listo(mb)) Llamar(mb, "OnGUI");
 			FinalDeFrame();
 		}
 
@@ -292,7 +293,7 @@ namespace UnityEngine
 			copia.name = raiz.name + "(Clone)";
 			if (posicion.HasValue) copia.transform.position = posicion.Value;
 			if (rotacion.HasValue) copia.transform.rotation = rotacion.Value;
-			foreach (var par in mapa.Where(p => p.Key is Component).ToList())
+			foreach (var par in mapa.Where(p => p.Key is Component && !(p.Key is Transform)).ToList())
 				foreach (FieldInfo f in CamposCopia(par.Key.GetType()))
 					f.SetValue(par.Value, Reasignar(f.GetValue(par.Key), mapa));
 			if (!cargando) ActualizarArbol(copia);
@@ -327,7 +328,7 @@ namespace UnityEngine
 		}
 
 		static IEnumerable<FieldInfo> CamposCopia(Type t) => t.Assembly == typeof(Motor).Assembly
-			? t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(f => f.DeclaringType != typeof(Object) && f.DeclaringType != typeof(Behaviour) && f.DeclaringType != typeof(MonoBehaviour) && !f.IsInitOnly)
+			? t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(f => f.DeclaringType != typeof(Object) && f.DeclaringType != typeof(Component) && f.DeclaringType != typeof(Behaviour) && f.DeclaringType != typeof(MonoBehaviour) && !f.IsInitOnly)
 			: CamposSerializados(t);
 
 		static object Reasignar(object valor, Dictionary<Object, Object> mapa)
