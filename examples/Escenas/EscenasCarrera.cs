@@ -214,8 +214,13 @@ public static partial class Escenas
 		indicador.array_texturas_progreso = new Texture2D[101];
 
 		// posicionadores del HUD
-		hud.AddComponent<GestionadorHUDPlayer>();
-		hud.AddComponent<PosicionadorHUDPlayer>();
+		GestionadorHUDPlayer avisos = hud.AddComponent<GestionadorHUDPlayer>();
+		PosicionadorHUDPlayer hud_player = hud.AddComponent<PosicionadorHUDPlayer>();
+		hud_player.icono_atencion = avisos.icono_atencion = Con<GUITexture>("IconoAtencion", hud.transform);
+		hud_player.icono_gasolina = avisos.icono_gasolina = Con<GUITexture>("IconoGasolina", hud.transform);
+		hud_player.icono_neumaticos = avisos.icono_neumatico = Con<GUITexture>("IconoNeumaticos", hud.transform);
+		hud_player.barra_gasolina = gui.barra_estado_deposito_gasolina;
+		hud_player.guitext_velocidad_player = gui.hud_velocidad_player = Con<GUIText>("VelocidadPlayer", hud.transform);
 		hud.AddComponent<PosicionadorHUDEstrategiaPlayer>();
 		hud.AddComponent<PosicionadorHUDParadasIA>();
 		hud.AddComponent<PosicionadorListadoLateralPlayers>().array_fondos_listado = gui.array_guitextures_fondos;
