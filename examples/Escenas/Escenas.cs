@@ -11,6 +11,7 @@ public static partial class Escenas
 		Motor.RegistrarEscena("EscenaMenuPrincipal", MenuPrincipal);
 		RegistrarMenus();
 		RegistrarCarreras();
+		RegistrarEquipo();
 	}
 
 	// ---- ayudas ----
