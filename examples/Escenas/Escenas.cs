@@ -82,6 +82,8 @@ public static partial class Escenas
 		colores.color_guitextures_fondo_generico_0 = new Color(0.1f, 0.2f, 0.6f, 0.5f);
 		gestor.AddComponent<IniciarPublicidad>();
 		gestor.AddComponent<ReseteoVariablesGlobales>();
+		gestor.AddComponent<VariablesGlobales>();
+		gestor.AddComponent<ReglajesCoche>();
 		Con<MusicaFondo>("MusicaFondo").tag = "ObjetoMusicaFondo";
 		EscenarioMenus();
 

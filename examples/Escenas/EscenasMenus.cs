@@ -33,15 +33,23 @@ public static partial class Escenas
 		GameObject gui = Objeto("GUIEscena");
 		BarraSuperior(gui.transform);
 		TextoEscenaPatrocinadores textos = gui.AddComponent<TextoEscenaPatrocinadores>();
-		textos.array_guitext_nombres_patrocinadores = new GUIText[3];
-		textos.array_guitext_recompensas_0_patrocinadores = new GUIText[3];
-		textos.array_guitext_recompensas_1_patrocinadores = new GUIText[3];
-		textos.array_guitext_recompensas_2_patrocinadores = new GUIText[3];
+		textos.array_guitext_nombres_patrocinadores = new GUIText[9];
+		textos.array_guitext_recompensas_0_patrocinadores = new GUIText[9];
+		textos.array_guitext_recompensas_1_patrocinadores = new GUIText[9];
+		textos.array_guitext_recompensas_2_patrocinadores = new GUIText[9];
 		textos.array_guitext_botones_contratar_patrocinadores = new GUIText[3];
 		textos.array_guitext_nombres_sin_patrocinadores = new GUIText[3];
 		textos.array_guitext_recompensas_0_sin_patrocinadores = new GUIText[3];
 		textos.array_guitext_recompensas_1_sin_patrocinadores = new GUIText[3];
 		textos.array_guitext_recompensas_2_sin_patrocinadores = new GUIText[3];
+		// los patrocinadores que se pueden contratar
+		TextoEscenaSeleccionPatrocinador seleccion = Con<TextoEscenaSeleccionPatrocinador>("SeleccionPatrocinador", gui.transform);
+		seleccion.array_guitext_nombres_patrocinadores = new GUIText[9];
+		seleccion.array_guitext_recompensas_0_patrocinadores = new GUIText[9];
+		seleccion.array_guitext_recompensas_1_patrocinadores = new GUIText[9];
+		seleccion.array_guitext_recompensas_2_patrocinadores = new GUIText[9];
+		seleccion.array_guitext_coste_contratacion_patrocinadores = new GUIText[9];
+		seleccion.array_guitext_botones_contratar_patrocinadores = new GUIText[9];
 		Con<PosicionadorPanelPatrocinador>("PanelPatrocinador", gui.transform);
 		Con<PosicionadorPanelPatrocinadorDisponible>("PanelPatrocinadorDisponible", gui.transform);
 		PanelInformacion(gui);

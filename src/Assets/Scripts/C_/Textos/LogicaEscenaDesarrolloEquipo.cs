@@ -4,35 +4,24 @@ using UnityEngine;
 [Serializable]
 public class LogicaEscenaDesarrolloEquipo : MonoBehaviour
 {
-    //cada tipo de mejora de la sede tiene 16 niveles
-    private int niveles_sede = 16;
-
     public virtual int GetNivelIngenieria()
     {
-        int nivel = 0;
-        for (int i = 0; i < niveles_sede; i++) if (VariablesGlobales.GetMejorasSedeIngenieriaDesbloqueadas(i)) nivel++;
-        return nivel;
+        return ContarMejorasSede(VariablesGlobales.GetMejorasSedeIngenieriaDesbloqueadas);
     }
 
     public virtual int GetNivelAerodinamica()
     {
-        int nivel = 0;
-        for (int i = 0; i < niveles_sede; i++) if (VariablesGlobales.GetMejorasSedeAerodinamicaDesbloqueadas(i)) nivel++;
-        return nivel;
+        return ContarMejorasSede(VariablesGlobales.GetMejorasSedeAerodinamicaDesbloqueadas);
     }
 
     public virtual int GetNivelFormacionIngenieros()
     {
-        int nivel = 0;
-        for (int i = 0; i < niveles_sede; i++) if (VariablesGlobales.GetMejorasSedeFormacionIngenierosDesbloqueadas(i)) nivel++;
-        return nivel;
+        return ContarMejorasSede(VariablesGlobales.GetMejorasSedeFormacionIngenierosDesbloqueadas);
     }
 
     public virtual int GetNivelFormacionMecanicos()
     {
-        int nivel = 0;
-        for (int i = 0; i < niveles_sede; i++) if (VariablesGlobales.GetMejorasSedeFormacionMecanicosDesbloqueadas(i)) nivel++;
-        return nivel;
+        return ContarMejorasSede(VariablesGlobales.GetMejorasSedeFormacionMecanicosDesbloqueadas);
     }
 
     public virtual int GetNivelDesarrolloEquipo()
@@ -43,5 +32,13 @@ public class LogicaEscenaDesarrolloEquipo : MonoBehaviour
     public virtual float GetTiempoParadaBoxes()
     {
         return VariablesGlobales.GetTiempoParadaBoxes();
+    }
+
+    //cada tipo de mejora de la sede tiene 16 niveles: el nivel es cuantos estan desbloqueados
+    public virtual int ContarMejorasSede(Func<int, bool> desbloqueada)
+    {
+        int nivel = 0;
+        for (int i = 0; i < 16; i++) if (desbloqueada(i)) nivel++;
+        return nivel;
     }
 }
