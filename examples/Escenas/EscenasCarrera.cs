@@ -105,7 +105,7 @@ public static partial class Escenas
 		script.script_estrategia_ia.script_neumaticos = script.script_neumaticos;
 		script.script_piloto = coche.AddComponent<Piloto>();
 		script.script_piloto.array_textura_iconos_pilotos_player = new Texture2D[9];
-		script.script_piloto.color_hud_piloto = player ? new Color(1, 1, 0) : Color.white;
+		script.script_piloto.color_hud_piloto = player ? new Color(1, 1, 0) : new Color(1, 1, 1);
 		script.script_efecto_impacto = coche.AddComponent<EfectoImpacto>();
 		script.script_efecto_impacto.script_pool_manager = pool;
 		Con<Ruedas>("Ruedas", coche.transform).script_coche = script;

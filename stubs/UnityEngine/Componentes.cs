@@ -14,19 +14,17 @@ namespace UnityEngine
 		internal const float paso = 0.02f;
 		public static float time { get; private set; }
 		public static float deltaTime => paso * timeScale;
-		public static float realtimeSinceStartup { get; private set; }
 		public static float timeScale = 1;
-		internal static void Avanzar() { time += deltaTime; realtimeSinceStartup += paso; }
-		internal static void Reiniciar() { time = 0; realtimeSinceStartup = 0; timeScale = 1; }
+		internal static void Avanzar() => time += deltaTime;
+		internal static void Reiniciar() { time = 0; timeScale = 1; }
 	}
 
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 
 	public struct Touch
 	{
-		public Vector2 position, deltaPosition;
+		public Vector2 position;
 		public TouchPhase phase;
-		public int fingerId;
 	}
 
 	public static class Input
@@ -72,16 +70,12 @@ namespace UnityEngine
 
 		public static int GetInt(string clave, int defecto = 0) => valores.TryGetValue(clave, out object v) && v is int i ? i : defecto;
 		public static float GetFloat(string clave, float defecto = 0) => valores.TryGetValue(clave, out object v) && v is float f ? f : defecto;
-		public static string GetString(string clave, string defecto = "") => valores.TryGetValue(clave, out object v) && v is string s ? s : defecto;
 		public static void SetInt(string clave, int valor) => Guardar(clave, valor);
 		public static void SetFloat(string clave, float valor) => Guardar(clave, valor);
-		public static void SetString(string clave, string valor) => Guardar(clave, valor);
-		public static bool HasKey(string clave) => valores.ContainsKey(clave);
-		public static void DeleteAll() { valores.Clear(); Save(); }
-		public static void Save()
+		static void Save()
 		{
 			if (archivo != null)
-				File.WriteAllLines(archivo, valores.Select(p => p.Key + "\t" + (p.Value is int ? "int" : p.Value is float ? "float" : "string") + "\t" + Convert.ToString(p.Value, CultureInfo.InvariantCulture)));
+				File.WriteAllLines(archivo, valores.Select(p => p.Key + "\t" + (p.Value is int ? "int" : "float") + "\t" + Convert.ToString(p.Value, CultureInfo.InvariantCulture)));
 		}
 		static void Guardar(string clave, object valor) { valores[clave] = valor; Save(); }
 
@@ -91,7 +85,7 @@ namespace UnityEngine
 			archivo = ruta;
 			if (!File.Exists(ruta)) { Save(); return; }
 			foreach (string[] p in File.ReadAllLines(ruta).Select(l => l.Split('\t')).Where(p => p.Length == 3))
-				valores[p[0]] = p[1] == "int" ? int.Parse(p[2], CultureInfo.InvariantCulture) : p[1] == "float" ? (object)float.Parse(p[2], CultureInfo.InvariantCulture) : p[2];
+				valores[p[0]] = p[1] == "int" ? int.Parse(p[2], CultureInfo.InvariantCulture) : (object)float.Parse(p[2], CultureInfo.InvariantCulture);
 		}
 		public static IDictionary<string, object> Valores => new Dictionary<string, object>(valores);
 		internal static void Reiniciar() { valores.Clear(); archivo = null; }
@@ -126,9 +120,9 @@ namespace UnityEngine
 	}
 
 	// ---- recursos: marcadores en blanco con nombre ----
-	public class Texture : Object { public int width, height; }
+	public class Texture : Object { }
 	public class Texture2D : Texture { }
-	public class Material : Object { public Color color = Color.white; }
+	public class Material : Object { }
 	public class GUISkin : Object { public GUIStyle label = new GUIStyle(); }
 	public class GUIStyle { public GUIStyleState normal = new GUIStyleState(); public int fontSize; public RectOffset margin = new RectOffset(); }
 	public class GUIStyleState { public Texture2D background; }
@@ -138,7 +132,6 @@ namespace UnityEngine
 	public static class Resources
 	{
 		public static Object Load(string ruta, Type tipo) => new Texture2D { name = ruta };
-		public static Object Load(string ruta) => new Texture2D { name = ruta };
 	}
 
 	// ---- elementos del GUI ----
@@ -165,7 +158,6 @@ namespace UnityEngine
 		public string text = "";
 		public Color color = Color.white;
 		public Vector2 pixelOffset;
-		public Material material = new Material();
 		public int fontSize;
 	}
 
@@ -193,7 +185,6 @@ namespace UnityEngine
 		public float volume = 1, pitch = 1;
 		public bool loop, isPlaying, mute;
 		public void Play() { isPlaying = true; Reproducidos.Add(name + ": " + clip?.name); }
-		public void Stop() => isPlaying = false;
 		public void PlayOneShot(AudioClip c, float volumen = 1) => Reproducidos.Add(name + ": " + c?.name);
 	}
 
@@ -213,7 +204,7 @@ namespace UnityEngine
 	// ---- camara con una perspectiva sencilla ----
 	public sealed class Camera : Behaviour
 	{
-		public float fieldOfView = 60;
+		const float fieldOfView = 60;
 		public static Camera main => Motor.Objetos.Where(g => g.activeInHierarchy && g.tag == "MainCamera").Select(g => g.GetComponent<Camera>()).FirstOrDefault(c => c != null);
 		float Tangente => (float)Math.Tan(fieldOfView * Mathf.Deg2Rad / 2);
 		float Aspecto => (float)Screen.width / Screen.height;
@@ -246,9 +237,8 @@ namespace UnityEngine
 	public struct RaycastHit
 	{
 		public Vector3 point, normal;
-		public float distance;
+		internal float distance;
 		public Collider collider;
-		public Transform transform => collider?.transform;
 	}
 
 	public static class Physics

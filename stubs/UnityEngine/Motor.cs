@@ -28,7 +28,6 @@ namespace UnityEngine
 		public static int frameCount { get; private set; }
 
 		public static void RegistrarEscena(string nombre, Action constructor) => escenas[nombre] = constructor;
-		public static IEnumerable<string> NombresEscenas => escenas.Keys;
 
 		internal static void Registrar(GameObject go) => objetos.Add(go);
 		internal static IEnumerable<GameObject> Vivos() => objetos.Where(g => !g.destruido && !g.EnPrefab).ToList();
@@ -44,7 +43,7 @@ namespace UnityEngine
 			return new Rect(i % columnas * 16, i / columnas * 16, 14, 14);
 		}
 
-		public static void Error(Object origen, string metodo, Exception e)
+		internal static void Error(Object origen, string metodo, Exception e)
 		{
 			while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
 			string texto = "Error en " + origen?.GetType().Name + "." + metodo + ": " + e.GetType().Name + ": " + e.Message;
@@ -355,8 +354,8 @@ namespace UnityEngine
 		{
 			Input.Encolar(new Touch { position = desde, phase = TouchPhase.Began });
 			for (int i = 1; i < pasos; i++)
-				Input.Encolar(new Touch { position = desde + new Vector2(dx * i / pasos, 0), deltaPosition = new Vector2(dx / pasos, 0), phase = TouchPhase.Moved });
-			Input.Encolar(new Touch { position = desde + new Vector2(dx, 0), deltaPosition = new Vector2(dx / pasos, 0), phase = TouchPhase.Ended });
+				Input.Encolar(new Touch { position = desde + new Vector2(dx * i / pasos, 0), phase = TouchPhase.Moved });
+			Input.Encolar(new Touch { position = desde + new Vector2(dx, 0), phase = TouchPhase.Ended });
 			Frames(pasos + 1);
 		}
 

@@ -30,8 +30,7 @@ namespace UnityEngine
 		}
 		public static Object Instantiate(Object original) => Motor.Instanciar(original, null, null);
 		public static Object Instantiate(Object original, Vector3 posicion, Quaternion rotacion) => Motor.Instanciar(original, posicion, rotacion);
-		public static T Instantiate<T>(T original) where T : Object => (T)Motor.Instanciar(original, null, null);
-		public static Object FindObjectOfType(Type t) => Motor.Vivos().SelectMany(g => g.componentes).FirstOrDefault(c => t.IsInstanceOfType(c));
+		internal static Object FindObjectOfType(Type t) => Motor.Vivos().SelectMany(g => g.componentes).FirstOrDefault(c => t.IsInstanceOfType(c));
 	}
 
 	public sealed class GameObject : Object
@@ -119,8 +118,6 @@ namespace UnityEngine
 
 		public Coroutine StartCoroutine(IEnumerator rutina) => Motor.IniciarCorrutina(this, rutina);
 		public Coroutine StartCoroutine_Auto(IEnumerator rutina) => Motor.IniciarCorrutina(this, rutina);
-		public void StopAllCoroutines() => Motor.DetenerCorrutinas(this);
-		public static void print(object mensaje) => Debug.Log(mensaje);
 	}
 
 	public sealed class Transform : Component, IEnumerable
@@ -144,7 +141,7 @@ namespace UnityEngine
 			}
 		}
 		internal void Quitar() { padre?.hijos.Remove(this); padre = null; }
-		public Transform root => padre == null ? this : padre.root;
+		internal Transform root => padre == null ? this : padre.root;
 		public int childCount => hijos.Count;
 		public Transform GetChild(int i) => hijos[i];
 		public Transform Find(string nombre)
@@ -168,10 +165,7 @@ namespace UnityEngine
 		}
 		public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
 		public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
-		public Vector3 lossyScale => padre == null ? localScale : Vector3.Scale(padre.lossyScale, localScale);
-		public Vector3 forward => rotation * Vector3.forward;
-		public Vector3 right => rotation * Vector3.right;
-		public Vector3 up => rotation * Vector3.up;
+		internal Vector3 lossyScale => padre == null ? localScale : Vector3.Scale(padre.lossyScale, localScale);
 
 		public Vector3 TransformPoint(Vector3 p)
 		{
@@ -187,18 +181,11 @@ namespace UnityEngine
 		}
 		static float Divide(float a, float b) => b == 0 ? 0 : a / b;
 		public Vector3 TransformDirection(Vector3 d) => rotation * d;
-		public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
+		internal Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
 
 		public void Translate(Vector3 v) => position += rotation * v;
-		public void Translate(Vector3 v, Space espacio) => position += espacio == Space.World ? v : rotation * v;
 		public void Rotate(Vector3 eje, float angulo) => localRotation = localRotation * Quaternion.AngleAxis(angulo, eje);
-		public void Rotate(Vector3 eje, float angulo, Space espacio)
-		{
-			if (espacio == Space.Self) Rotate(eje, angulo);
-			else rotation = Quaternion.AngleAxis(angulo, eje) * rotation;
-		}
 		public void Rotate(Vector3 euler) => localRotation = localRotation * Quaternion.Euler(euler);
-		public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z));
 		public void RotateAround(Vector3 punto, Vector3 eje, float angulo)
 		{
 			Quaternion q = Quaternion.AngleAxis(angulo, eje);
@@ -212,6 +199,4 @@ namespace UnityEngine
 		}
 		public void LookAt(Transform objetivo) => LookAt(objetivo.position);
 	}
-
-	public enum Space { World, Self }
 }
