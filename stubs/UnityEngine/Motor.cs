@@ -280,7 +280,7 @@ namespace UnityEngine
 
 		internal static IEnumerable<FieldInfo> CamposSerializados(Type t) =>
 			t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-			 .Where(f => (f.IsPublic || f.IsDefined(typeof(SerializeField), true)) && !f.IsNotSerialized && !f.IsInitOnly
+			 .Where(f => (f.IsPublic || f.IsDefined(typeof(SerializeField), true)) && !f.IsDefined(typeof(NonSerializedAttribute), false) && !f.IsInitOnly
 				&& f.DeclaringType.Assembly != typeof(Motor).Assembly);
 
 		// ---- Instantiate: copia el objeto con sus hijos y apunta las referencias internas a la copia ----
