@@ -27,7 +27,6 @@ public class PosicionadorPanelValidacion : MonoBehaviour
 			for (int j = 0; j < array_guitexts_panel.Length; j++)
 				matriz_posiciones_guitexts[j, i + 1] = array_guitexts_panel[j].pixelOffset.x + Screen.width * i;
 		}
-		ColocarElementos(0, 1);
 	}
 
 	//El panel entra por la izquierda cada vez que se activa
