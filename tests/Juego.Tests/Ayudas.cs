@@ -14,7 +14,11 @@ public abstract class PruebaEscena
 	{
 		Motor.Reiniciar();
 		Motor.Salida = salida;
-		Time.timeScale = 1;
+		// lo estatico del juego vuelve a como esta al abrirlo: pantalla, tiempo seco, carrera sin abandonar
+		Screen.width = 1024; Screen.height = 768;
+		VariablesGlobales.clima = Clima.soleado;
+		VariablesGlobales.lloviendo = false;
+		VariablesGlobales.abandonar_carrera = false;
 	}
 
 	protected void Cargar(string escena)

@@ -68,7 +68,6 @@ public class EquipoTests : PruebaEscena
 	public void LosResultadosAparecenUnoAUnoYDesbloqueanElLogroDeLaVictoria()
 	{
 		VariablesGlobales.SetDinero(42000);
-		VariablesGlobales.abandonar_carrera = false;
 		PlayerPrefs.SetInt("PUNTUACION_PLAYER_0_CIRCUITO_0", 25);
 		Cargar("EscenaResultadoPartida");
 		Ejecutar("segundos 1");

@@ -56,7 +56,6 @@ public class InformacionCarreraTests : PruebaEscena
 		Assert.False(GameObject.Find("ParticulasLluvia"));
 		Ejecutar("segundos 10");
 		Assert.Equal("textura_pista_seca", Componente<GUITexture>("hud_estado_pista").texture.name);
-		VariablesGlobales.clima = Clima.soleado;
 		SinErrores();
 	}
 
