@@ -73,7 +73,7 @@ namespace UnityEngine
 			if (cargando || !(c is MonoBehaviour mb) || c.gameObject.EnPrefab) return;
 			bool activo = !mb.destruido && mb.gameObject.activeInHierarchy;
 			if (activo && !mb.despierto) { mb.despierto = true; Llamar(mb, "Awake"); }
-			bool habilitar = activo && mb.enabled && !mb.destruido && mb.gameObject.activeInHierarchy;
+			bool habilitar = activo && mb.enabled;
 			if (habilitar && !mb.habilitadoLlamado) { mb.habilitadoLlamado = true; Llamar(mb, "OnEnable"); }
 			else if (!habilitar && mb.habilitadoLlamado) { mb.habilitadoLlamado = false; Llamar(mb, "OnDisable"); }
 			if (!mb.gameObject.activeInHierarchy || mb.destruido) DetenerCorrutinas(mb);
@@ -120,8 +120,7 @@ namespace UnityEngine
 
 		static void FinalDeFrame()
 		{
-			foreach (var d in porDestruir.ToList())
-				if (d.tiempo <= Time.time) { porDestruir.Remove(d); DestruirYa(d.objeto); }
+			DestruirPendientes();
 			if (escenaPendiente != null)
 			{
 				string nombre = escenaPendiente;
@@ -134,6 +133,11 @@ namespace UnityEngine
 		public static void Segundos(float s) => Frames(Mathf.FloorToInt(s / Time.paso + 0.5f));
 
 		internal static void Destruir(Object o, float t) { if (o != null) porDestruir.Add((o, Time.time + t)); }
+
+		static void DestruirPendientes()
+		{
+			foreach (var d in porDestruir.Where(d => d.tiempo <= Time.time).ToList()) { porDestruir.Remove(d); DestruirYa(d.objeto); }
+		}
 
 		static void DestruirYa(Object o)
 		{
@@ -216,7 +220,7 @@ namespace UnityEngine
 			finally { cargando = false; }
 			foreach (GameObject go in objetos.Skip(desde).ToList()) foreach (Component c in go.componentes.ToList()) Actualizar(c);
 			// lo que se destruye al cargar no llega a empezar
-			foreach (var d in porDestruir.Where(d => d.tiempo <= Time.time).ToList()) { porDestruir.Remove(d); DestruirYa(d.objeto); }
+			DestruirPendientes();
 		}
 
 		internal static void PedirEscena(string nombre) => escenaPendiente = nombre;
