@@ -37,13 +37,14 @@ public static partial class Escenas
 		return a;
 	}
 
-	// lo que tiene toda escena: los textos en el idioma guardado, la camara y la luz
-	static void Comunes(string luz = "Luz_1")
+	// lo que tiene toda escena: los textos en el idioma guardado, la camara y la luz; devuelve la camara
+	static GameObject Comunes(string luz = "Luz_1")
 	{
 		Con<TextoJuego>("TextoJuego");
 		GameObject camara = Objeto("Main Camera", null, "MainCamera");
 		camara.AddComponent<Camera>();
 		Con<Light>(luz);
+		return camara;
 	}
 
 	// el panel de informacion con su boton "i"; gui es lo que se esconde mientras se ve el panel
@@ -72,8 +73,7 @@ public static partial class Escenas
 	// ---- menu principal ----
 	static void MenuPrincipal()
 	{
-		Comunes();
-		GameObject.Find("Main Camera").AddComponent<MantenerRotacionPosicionEntreEscenas>();
+		Comunes().AddComponent<MantenerRotacionPosicionEntreEscenas>();
 		GameObject gestor = Objeto("GestionadorEscena");
 		ConfiguracionRenderSetting render = gestor.AddComponent<ConfiguracionRenderSetting>();
 		render.intensidad_luz_despejado = 0.8f;

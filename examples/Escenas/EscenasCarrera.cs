@@ -126,8 +126,7 @@ public static partial class Escenas
 
 	static void Carrera(bool invertido)
 	{
-		Comunes("Luz");
-		GameObject camara = GameObject.Find("Main Camera");
+		GameObject camara = Comunes("Luz");
 		camara.name = "CamaraExterior";
 		camara.AddComponent<SmoothFollow>();
 		Waypoint[] vuelta = Circuito(invertido);
@@ -231,8 +230,7 @@ public static partial class Escenas
 	// las herramientas para construir circuitos, sobre el mismo circuito
 	static void CreadorCircuito()
 	{
-		Comunes();
-		GameObject camara = GameObject.Find("Main Camera");
+		GameObject camara = Comunes();
 		camara.AddComponent<SmoothFollow>();
 		camara.transform.position = new Vector3(0, 150, 0);
 		camara.transform.rotation = Quaternion.Euler(90, 0, 0);

@@ -292,7 +292,7 @@ namespace UnityEngine
 		{
 			GameObject raiz = original as GameObject ?? ((Component)original).gameObject;
 			var mapa = new Dictionary<Object, Object>();
-			GameObject copia = Copiar(raiz, mapa);
+			GameObject copia = Copiar(raiz, null, mapa);
 			copia.name = raiz.name + "(Clone)";
 			if (posicion.HasValue) copia.transform.position = posicion.Value;
 			if (rotacion.HasValue) copia.transform.rotation = rotacion.Value;
@@ -303,9 +303,10 @@ namespace UnityEngine
 			return mapa[original];
 		}
 
-		static GameObject Copiar(GameObject go, Dictionary<Object, Object> mapa)
+		static GameObject Copiar(GameObject go, Transform padre, Dictionary<Object, Object> mapa)
 		{
 			GameObject c = new GameObject(go.name) { tag = go.tag, activo = go.activo };
+			c.transform.parent = padre;
 			mapa[go] = c;
 			mapa[go.transform] = c.transform;
 			c.transform.localPosition = go.transform.localPosition;
@@ -315,18 +316,12 @@ namespace UnityEngine
 			{
 				Component nuevo = (Component)Activator.CreateInstance(comp.GetType());
 				nuevo.gameObject = c;
-				if (comp is Behaviour b) ((Behaviour)nuevo).enabled = b.enabled;
+				// sin pasar por enabled: la copia no despierta antes de tener sus campos
+				if (comp is Behaviour b) ((Behaviour)nuevo).habilitado = b.enabled;
 				c.componentes.Add(nuevo);
 				mapa[comp] = nuevo;
 			}
-			foreach (Transform hijo in go.transform)
-			{
-				GameObject h = Copiar(hijo.gameObject, mapa);
-				h.transform.parent = c.transform;
-				h.transform.localPosition = hijo.localPosition;
-				h.transform.localRotation = hijo.localRotation;
-				h.transform.localScale = hijo.localScale;
-			}
+			foreach (Transform hijo in go.transform) Copiar(hijo.gameObject, c.transform, mapa);
 			return c;
 		}
 

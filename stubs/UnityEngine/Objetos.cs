@@ -104,7 +104,7 @@ namespace UnityEngine
 
 	public class Behaviour : Component
 	{
-		bool habilitado = true;
+		internal bool habilitado = true;
 		public bool enabled
 		{
 			get => habilitado;
