@@ -110,16 +110,17 @@ public class EquipoTests : PruebaEscena
 	public void ElDesarrolloDelEquipoMuestraLosNivelesGuardados()
 	{
 		for (int i = 0; i < 3; i++) VariablesGlobales.SetMejorasSedeIngenieriaDesbloqueadas(i);
-		VariablesGlobales.SetMejorasSedeFormacionMecanicosDesbloqueadas(5);
-		VariablesGlobales.SetNivelDesarrolloEquipo(40);
-		VariablesGlobales.SetTiempoParadaBoxes(6.5f);
+		for (int i = 0; i < 16; i++) VariablesGlobales.SetMejorasSedeFormacionMecanicosDesbloqueadas(i);
+		VariablesGlobales.SetMejorasSedeFormacionIngenierosDesbloqueadas(5);
 		Cargar("EscenaDesarrolloEquipo");
 		Ejecutar("frames 2");
 		Assert.Equal(TextoJuego.titulo_nivel_ingenieria + ": <color=#ffff00>3</color><color=#ffff00>    $20000</color>", Texto("guitext_titulo_nivel_ingenieria"));
 		Assert.Contains(": <color=#ffff00>0</color>", Texto("guitext_titulo_nivel_aerodinamica"));
-		Assert.EndsWith(": <color=#ffff00>1</color>", Texto("guitext_titulo_formacion_mecanicos"));
-		Assert.Contains("<color=#ffff00>4%</color>", Texto("guitext_titulo_nivel_rendimiento_coche"));
-		Assert.Contains("+ - 6.5 seg", Texto("guitext_titulo_tiempo_parada_boxes"));
+		Assert.EndsWith(": <color=#ffff00>16</color>", Texto("guitext_titulo_formacion_mecanicos"));
+		// rendimiento = 3 + 0 + 1 + 16 niveles; la parada, 8 seg menos 0.1 por cada uno de los 17 de formacion
+		Assert.Contains("<color=#ffff00>2%</color>", Texto("guitext_titulo_nivel_rendimiento_coche"));
+		Assert.Contains("+ - 6.3 seg", Texto("guitext_titulo_tiempo_parada_boxes"));
+		Assert.Equal(6.3f, VariablesGlobales.GetTiempoParadaBoxes(), 4);
 		SinErrores();
 	}
 }

@@ -24,13 +24,17 @@ public class LogicaEscenaDesarrolloEquipo : MonoBehaviour
         return ContarMejorasSede(VariablesGlobales.GetMejorasSedeFormacionMecanicosDesbloqueadas);
     }
 
+    //el rendimiento es la suma de los cuatro niveles de la sede; se guarda para las carreras
     public virtual int GetNivelDesarrolloEquipo()
     {
+        VariablesGlobales.SetNivelDesarrolloEquipo(GetNivelIngenieria() + GetNivelAerodinamica() + GetNivelFormacionIngenieros() + GetNivelFormacionMecanicos());
         return VariablesGlobales.GetNivelDesarrolloEquipo();
     }
 
+    //8 seg sin formacion, 0.1 seg menos por cada nivel de formacion de ingenieros y de mecanicos
     public virtual float GetTiempoParadaBoxes()
     {
+        VariablesGlobales.SetTiempoParadaBoxes(8 - (GetNivelFormacionIngenieros() + GetNivelFormacionMecanicos()) / 10f);
         return VariablesGlobales.GetTiempoParadaBoxes();
     }
 
