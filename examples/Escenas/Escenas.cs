@@ -57,6 +57,7 @@ public static partial class Escenas
 		logica.texto_informacion_dinero_insuficiente = posicionador.texto_informacion_dinero_insuficiente = Con<GUIText>("texto_informacion_dinero_insuficiente", panel.transform);
 		logica.texto_informacion_i_mas_d_insuficiente = posicionador.texto_informacion_i_mas_d_insuficiente = Con<GUIText>("texto_informacion_i_mas_d_insuficiente", panel.transform);
 		logica.boton_cerrar_panel = posicionador.fondo_boton_cerrar = Con<GUITexture>("boton_cerrar_panel", panel.transform);
+		posicionador.texto_boton_cerrar = Con<GUIText>("texto_boton_cerrar", panel.transform);
 		logica.script_posicionador_panel_informacion = posicionador;
 		posicionador.script_logica_panel_informacion = logica;
 		logica.gui_escena = gui;
@@ -99,6 +100,7 @@ public static partial class Escenas
 
 		LogicaPanelInformacion panel = PanelInformacion(gui);
 		textos.guitext_informacion_escena = panel.texto_informacion_escena;
+		textos.guitext_boton_cerrar_panel = panel.script_posicionador_panel_informacion.texto_boton_cerrar;
 		GestionadorConsejosMenuPrincipal consejos = gestor.AddComponent<GestionadorConsejosMenuPrincipal>();
 		consejos.script_logica_panel_informacion = panel;
 		consejos.panel_informacion = panel.gameObject;

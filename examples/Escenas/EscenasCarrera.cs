@@ -1,6 +1,7 @@
 // Escenas de carrera (parte de la tabla de escenas del anfitrion): un circuito ovalado de waypoints con su
 // pitlane, la carretera, "GameLogic" con lo que buscan los coches y el HUD, y los dos prefabs de coche.
 using System;
+using System.Reflection;
 using UnityEngine;
 
 public static partial class Escenas
@@ -206,8 +207,11 @@ public static partial class Escenas
 		panel_estrategia.array_neumaticos = new GUITexture[6];
 		panel_estrategia.array_botones_neumaticos = estrategia.array_fondos_base_neumaticos;
 		panel_estrategia.array_fondos_texto_neumaticos = new GUITexture[6];
-		TextoEscenasJugables textos = menu.AddComponent<TextoEscenasJugables>();
+		// los textos se ponen al empezar la carrera: el del boton Estrategia en el HUD, los demas en el menu
+		TextoEscenasJugables textos = hud.AddComponent<TextoEscenasJugables>();
 		textos.guitext_boton_estrategia = estrategia.guitext_boton_estrategia = Con<GUIText>("TextoEstrategia", hud.transform);
+		foreach (FieldInfo campo in typeof(TextoEscenasJugables).GetFields())
+			if (campo.GetValue(textos) == null) campo.SetValue(textos, Con<GUIText>(campo.Name, menu.transform));
 
 		IndicadorProgresoCambioRuedas indicador = Con<IndicadorProgresoCambioRuedas>("IndicadorProgresoCambioNeumaticos", hud.transform);
 		indicador.array_texturas_progreso = new Texture2D[101];

@@ -76,6 +76,7 @@ public static partial class Escenas
 		TextoEscenaPersonal textos = gui.AddComponent<TextoEscenaPersonal>();
 		textos.script_logica_menu_contratacion = logica;
 		textos.guitext_informacion_dinero_insuficiente = panel.texto_informacion_dinero_insuficiente;
+		textos.guitext_boton_cerrar_panel = panel.script_posicionador_panel_informacion.texto_boton_cerrar;
 		textos.array_parametro_coste_validacion = new GUIText[9];
 		for (int i = 0; i < 9; i++) textos.array_parametro_coste_validacion[i] = logica.array_paneles_validacion[i].GetComponent<PosicionadorPanelValidacion>().array_guitexts_panel[0];
 		textos.array_guitext_texto_barra_0_contratado = new GUIText[9];
@@ -123,7 +124,10 @@ public static partial class Escenas
 		GestionadorMensajesLogros mensajes = Con<GestionadorMensajesLogros>("MensajesLogros");
 		mensajes.array_texturas_logros = new Texture2D[40];
 		Con<GestionLogrosDesbloqueados>("Logros").script_gestionador_mensajes_logros = mensajes;
-		listado.boton_informacion = PanelInformacion(gui).boton_informacion;
+		// el panel de informacion esta cerrado en esta escena: el listado esconde su boton "i"
+		LogicaPanelInformacion panel = PanelInformacion(gui);
+		panel.gameObject.SetActive(false);
+		listado.boton_informacion = panel.boton_informacion;
 	}
 
 	static void Logros()
@@ -165,10 +169,12 @@ public static partial class Escenas
 		GameObject gui = Objeto("GUIEscena");
 		BarraSuperior(gui.transform);
 		gui.AddComponent<LogicaEscenaDesarrolloEquipo>();
-		gui.AddComponent<TextoEscenaDesarrolloEquipo>();
+		TextoEscenaDesarrolloEquipo textos = gui.AddComponent<TextoEscenaDesarrolloEquipo>();
 		gui.AddComponent<PosicionadorBarrasProgresoInfraestructura>();
 		gui.AddComponent<PosicionadorPanelesInformacionInfraestructura>();
 		for (int i = 0; i < 4; i++) Con<PosicionadorPanelCarrouselAvancesTecnologicos>("AvanceTecnologico_" + i, gui.transform).grupo_panel = i / 2;
-		PanelInformacion(gui);
+		LogicaPanelInformacion panel = PanelInformacion(gui);
+		textos.guitext_informacion_dinero_insuficiente = panel.texto_informacion_dinero_insuficiente;
+		textos.guitext_boton_cerrar_panel = panel.script_posicionador_panel_informacion.texto_boton_cerrar;
 	}
 }

@@ -52,7 +52,9 @@ public static partial class Escenas
 		seleccion.array_guitext_botones_contratar_patrocinadores = new GUIText[9];
 		Con<PosicionadorPanelPatrocinador>("PanelPatrocinador", gui.transform);
 		Con<PosicionadorPanelPatrocinadorDisponible>("PanelPatrocinadorDisponible", gui.transform);
-		PanelInformacion(gui);
+		LogicaPanelInformacion panel = PanelInformacion(gui);
+		seleccion.guitext_informacion_dinero_insuficiente = panel.texto_informacion_dinero_insuficiente;
+		seleccion.guitext_boton_cerrar_panel = panel.script_posicionador_panel_informacion.texto_boton_cerrar;
 	}
 
 	static void Campeonato()
@@ -78,7 +80,8 @@ public static partial class Escenas
 		EscenarioMenus();
 		GameObject gui = Objeto("GUIEscena");
 		BarraSuperior(gui.transform);
-		gui.AddComponent<TextoEscenaDesarrolloCoche>().guitext_info_cambio_de_marcha = new GUIText[6];
+		TextoEscenaDesarrolloCoche textos = gui.AddComponent<TextoEscenaDesarrolloCoche>();
+		textos.guitext_info_cambio_de_marcha = new GUIText[6];
 		PosicionadorHUDDesarrolloCoche hud = gui.AddComponent<PosicionadorHUDDesarrolloCoche>();
 		hud.fondo_botones_izquierda = new GUITexture[4];
 		hud.fondo_botones_derecha = new GUITexture[4];
@@ -87,7 +90,10 @@ public static partial class Escenas
 		gui.AddComponent<PosicionadorPanelResumenGlobalCoche>().array_fondos_parametros = new GUITexture[4];
 		gui.AddComponent<PosicionadorIndicadoresCarousel>().array_indicadores = new GUITexture[8];
 		for (int i = 0; i < 8; i++) Con<PosicionadorPanelCarrouselMejoraCoche>("PanelMejora_" + i, gui.transform);
-		PanelInformacion(gui);
+		LogicaPanelInformacion panel = PanelInformacion(gui);
+		textos.guitext_informacion_escena = panel.texto_informacion_escena;
+		textos.guitext_informacion_dinero_insuficiente = panel.texto_informacion_dinero_insuficiente;
+		textos.guitext_boton_cerrar_panel = panel.script_posicionador_panel_informacion.texto_boton_cerrar;
 	}
 
 	// los tres paneles de ajustes del coche: marchas, suspension y frenos
@@ -144,7 +150,9 @@ public static partial class Escenas
 		neumaticos.script_menu_estrategia_previa = estrategia;
 		neumaticos.script_texto_escena = textos;
 		gui.AddComponent<PosicionadorPanelEscenaPreviaPartida>().array_textos_etapas = new GUIText[16];
-		PanelInformacion(gui);
+		LogicaPanelInformacion panel = PanelInformacion(gui);
+		textos.guitext_informacion_escena = panel.texto_informacion_escena;
+		textos.guitext_boton_cerrar_panel = panel.script_posicionador_panel_informacion.texto_boton_cerrar;
 	}
 
 	static void Clasificacion()

@@ -12,9 +12,11 @@ public static class Anfitrion
 
 	public static void Main(string[] args)
 	{
+		// una primera linea "prefs ARCHIVO" se aplica antes de construir la primera escena, como en Unity
+		string linea = Console.ReadLine();
+		if (linea != null && linea.Trim().StartsWith("prefs ")) { Ejecutar(linea); linea = ""; }
 		Iniciar(args.Length > 0 ? args[0] : "EscenaMenuPrincipal");
-		string linea;
-		while ((linea = Console.ReadLine()) != null) Ejecutar(linea);
+		for (; linea != null; linea = Console.ReadLine()) Ejecutar(linea);
 	}
 
 	public static void Iniciar(string escena)

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -24,6 +25,18 @@ public abstract class PruebaEscena
 	protected void Cargar(string escena)
 	{
 		Anfitrion.Iniciar(escena);
+	}
+
+	// el programa de inicio, con las lineas que escribiria el usuario
+	protected void Arrancar(string entrada, params string[] args)
+	{
+		TextReader teclado = Console.In;
+		try
+		{
+			Console.SetIn(new StringReader(entrada));
+			Anfitrion.Main(args);
+		}
+		finally { Console.SetIn(teclado); }
 	}
 
 	protected string Ejecutar(params string[] ordenes)

@@ -9,14 +9,8 @@ public class InicioTests : PruebaEscena
 	[Fact]
 	public void ElAnfitrionLeeOrdenesHastaElFinalDeLaEntrada()
 	{
-		TextReader entrada = Console.In;
-		try
-		{
-			Console.SetIn(new StringReader("volar\nframes x\nframes 3\ntocar MasMarchas_2\ntocar Nadie\n"
-				+ "escena EscenaPruebasEscenasJugables\nframes 3\ntocar Etapa_0\nsegundos 3\nmostrar\n"));
-			Anfitrion.Main(new[] { "EscenaConfiguracionManager" });
-		}
-		finally { Console.SetIn(entrada); }
+		Arrancar("volar\nframes x\nframes 3\ntocar MasMarchas_2\ntocar Nadie\n"
+			+ "escena EscenaPruebasEscenasJugables\nframes 3\ntocar Etapa_0\nsegundos 3\nmostrar\n", "EscenaConfiguracionManager");
 		string registro = salida.ToString();
 		Assert.Contains("Orden desconocida: volar", registro);
 		Assert.Contains("No hay ningun objeto activo llamado Nadie", registro);
