@@ -6,8 +6,9 @@ using UnityEngine;
 
 public static partial class Escenas
 {
+	// el tamano de un circuito real: una vuelta a velocidad de carrera dura unos 30 s
 	const int waypoints_vuelta = 24;
-	const float radio_circuito = 80;
+	const float radio_circuito = 320;
 
 	static void RegistrarCarreras()
 	{
@@ -133,12 +134,12 @@ public static partial class Escenas
 		Waypoint[] vuelta = Circuito(invertido);
 		if (invertido) Con<InvertirWaypointsEscena>("InvertirWaypoints").waypoints = GameObject.Find("Waypoints");
 		Carretera();
-		Objeto("ParticulasLluvia");
+		Objeto("ParticulasLluvia").AddComponent<ParticleSystem>();
 		Con<AudioSource>("SonidoMotorPlayer");
 
 		PoolManager pool = Con<PoolManager>("PoolParticulas");
-		pool.prefab_particulas_0 = Motor.Prefab(Con<Reset>("ParticulasImpacto").gameObject);
-		pool.prefab_particulas_0.GetComponent<Reset>().tiempo_de_vida = 1;
+		pool.prefab_particulas_0 = Motor.Prefab(Con<ParticleSystem>("ParticulasImpacto").gameObject);
+		pool.prefab_particulas_0.AddComponent<Reset>().tiempo_de_vida = 1;
 
 		GameObject logica = Objeto("GameLogic");
 		GameObject hud = Objeto("HUD");
@@ -268,7 +269,7 @@ public static partial class Escenas
 		GameObject terreno = Objeto("Terreno", null, "Terreno");
 		terreno.AddComponent<Terrain>();
 		terreno.AddComponent<Collider>().size = new Vector3(100, 1, 100);
-		terreno.transform.position = new Vector3(300, 4.5f, 0);
+		terreno.transform.position = new Vector3(radio_circuito + 120, 4.5f, 0);
 		ConfiguracionTerrain configuracion = terreno.AddComponent<ConfiguracionTerrain>();
 		configuracion.basemap_distancia = 500;
 		configuracion.pixel_error = 5;
@@ -277,7 +278,7 @@ public static partial class Escenas
 		for (int i = 0; i < 2; i++)
 		{
 			grupo.array_script_posicionador_arbol[i] = Con<PosicionadorAlturaArbol>("Arbol_" + i, grupo.transform);
-			grupo.array_script_posicionador_arbol[i].transform.position = new Vector3(290 + 20 * i, 0, 10);
+			grupo.array_script_posicionador_arbol[i].transform.position = new Vector3(radio_circuito + 110 + 20 * i, 0, 10);
 		}
 	}
 }

@@ -75,6 +75,8 @@ public static class Anfitrion
 		foreach (GUIText t in activos.Select(g => g.guiText).Where(t => t != null && t.enabled && t.text != ""))
 			s.WriteLine("  " + t.name + ": " + t.text.Replace("\n", " | "));
 		s.WriteLine("  GUITextures: " + string.Join(", ", activos.Where(g => g.guiTexture != null && g.guiTexture.enabled).Select(g => g.name + (g.guiTexture.texture != null ? "=" + g.guiTexture.texture.name : ""))));
+		string particulas = string.Join(", ", activos.Where(g => g.GetComponent<ParticleSystem>() != null).Select(g => g.name));
+		if (particulas != "") s.WriteLine("  Particulas: " + particulas);
 		if (Motor.Etiquetas.Count > 0) s.WriteLine("  OnGUI:\n    " + string.Join(" ", Motor.Etiquetas).Replace(" \n ", "\n    ").TrimEnd());
 		foreach (var p in PlayerPrefs.Valores.Where(p => !prefsMostradas.TryGetValue(p.Key, out object v) || !v.Equals(p.Value)).OrderBy(p => p.Key))
 			s.WriteLine("  PlayerPrefs " + p.Key + " = " + Convert.ToString(p.Value, CultureInfo.InvariantCulture));

@@ -850,6 +850,11 @@ public class Coche : MonoBehaviour {
 		}
 	}
 	
+	//choque con un coche de la IA: el coche del usuario pasa al modo colision
+	public virtual void OnCollisionEnter(Collision choque){
+		if(gameObject.tag == "Player" && choque.gameObject.tag == "PlayerIA") SetColisionando(true);
+	}
+	
 	//restaura el estado normal del coche a los t segundos de haber empezado la colision
 	public virtual IEnumerator RestaurarEstadoNormal(float t){
 		yield return new WaitForSeconds(t);

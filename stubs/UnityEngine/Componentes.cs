@@ -1,6 +1,7 @@
 // Stand-in for the engine services and components of the Unity 4 engine (UnityEngine) that the scripts
 // call: Time, Input, Screen, Application, PlayerPrefs, Debug, the GUI elements, audio, lights, cameras,
-// colliders with Physics.Raycast, render settings and asset placeholders. Nothing is drawn or heard.
+// colliders with Physics.Raycast and Collision, particle markers, render settings and asset placeholders.
+// Nothing is drawn or heard.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -228,6 +229,15 @@ namespace UnityEngine
 		public Vector3 center, size = Vector3.one;
 	}
 
+	// lo que recibe OnCollisionEnter: el objeto del otro collider
+	public sealed class Collision
+	{
+		public GameObject gameObject { get; internal set; }
+	}
+
+	// las particulas no se dibujan: el componente solo marca el objeto que las emite
+	public sealed class ParticleSystem : Component { }
+
 	public struct Ray
 	{
 		public Vector3 origin, direction;
@@ -250,7 +260,7 @@ namespace UnityEngine
 			golpe = new RaycastHit();
 			float mejor = distancia;
 			Vector3 d = direccion.normalized;
-			foreach (Collider c in Motor.Objetos.Where(g => g.activeInHierarchy).SelectMany(g => g.componentes.OfType<Collider>()).Where(c => c.enabled))
+			foreach (Collider c in Activos())
 			{
 				Transform t = c.transform;
 				Quaternion inv = Quaternion.Inverse(t.rotation);
@@ -277,5 +287,20 @@ namespace UnityEngine
 			}
 			return golpe.collider != null;
 		}
+
+		internal static IEnumerable<Collider> Activos() => Motor.Objetos.Where(g => g.activeInHierarchy).SelectMany(g => g.componentes.OfType<Collider>()).Where(c => c.enabled);
+
+		// dos cajas se tocan si ningun eje las separa: los tres de cada una y sus nueve productos
+		internal static bool Tocan(Collider a, Collider b)
+		{
+			Vector3[] ea = Ejes(a.transform), eb = Ejes(b.transform);
+			Vector3 d = b.transform.TransformPoint(b.center) - a.transform.TransformPoint(a.center);
+			Vector3 ma = Vector3.Scale(a.size, a.transform.lossyScale) * 0.5f, mb = Vector3.Scale(b.size, b.transform.lossyScale) * 0.5f;
+			return ea.Concat(eb).Concat(ea.SelectMany(x => eb.Select(y => Vector3.Cross(x, y)))).Where(e => e.sqrMagnitude > 1e-6f)
+				.All(e => Math.Abs(Vector3.Dot(d, e)) <= Proyeccion(ma, ea, e) + Proyeccion(mb, eb, e));
+		}
+
+		static Vector3[] Ejes(Transform t) => new[] { t.rotation * Vector3.right, t.rotation * Vector3.up, t.rotation * Vector3.forward };
+		static float Proyeccion(Vector3 m, Vector3[] ejes, Vector3 e) => Math.Abs(m.x * Vector3.Dot(ejes[0], e)) + Math.Abs(m.y * Vector3.Dot(ejes[1], e)) + Math.Abs(m.z * Vector3.Dot(ejes[2], e));
 	}
 }

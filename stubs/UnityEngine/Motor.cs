@@ -1,5 +1,5 @@
 // Stand-in for the player loop of the Unity 4 engine (UnityEngine): the live objects, the frame loop in
-// Unity's order (Awake, OnEnable, Start, FixedUpdate, Update, coroutines, LateUpdate, OnGUI), coroutines,
+// Unity's order (Awake, OnEnable, Start, FixedUpdate, OnCollisionEnter, Update, coroutines, LateUpdate, OnGUI), coroutines,
 // Destroy, Instantiate and scene loading with the filling of unset public fields. The host (examples/Escenas)
 // registers one builder per scene and drives the frames.
 using System;
@@ -18,6 +18,7 @@ namespace UnityEngine
 		static readonly List<(Object objeto, float tiempo)> porDestruir = new List<(Object, float)>();
 		static readonly Dictionary<string, Action> escenas = new Dictionary<string, Action>();
 		static readonly Dictionary<(Type, string), MethodInfo> mensajes = new Dictionary<(Type, string), MethodInfo>();
+		static HashSet<(Collider, Collider)> contactos = new HashSet<(Collider, Collider)>();
 		static bool cargando;
 		static string escenaPendiente;
 		static int rectangulos;
@@ -51,19 +52,19 @@ namespace UnityEngine
 			Salida.WriteLine(texto);
 		}
 
-		static MethodInfo Mensaje(Type t, string nombre)
+		static MethodInfo Mensaje(Type t, string nombre, Type[] parametros)
 		{
 			if (mensajes.TryGetValue((t, nombre), out MethodInfo m)) return m;
 			for (Type b = t; m == null && b != null && b != typeof(MonoBehaviour); b = b.BaseType)
-				m = b.GetMethod(nombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+				m = b.GetMethod(nombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, parametros, null);
 			return mensajes[(t, nombre)] = m;
 		}
 
-		static object Llamar(MonoBehaviour mb, string nombre)
+		static object Llamar(MonoBehaviour mb, string nombre, params object[] argumentos)
 		{
-			MethodInfo m = Mensaje(mb.GetType(), nombre);
+			MethodInfo m = Mensaje(mb.GetType(), nombre, Type.GetTypeArray(argumentos));
 			if (m == null) return null;
-			try { return m.Invoke(mb, null); }
+			try { return m.Invoke(mb, argumentos); }
 			catch (Exception e) { Error(mb, nombre, e); return null; }
 		}
 
@@ -97,6 +98,7 @@ namespace UnityEngine
 			IniciarPendientes();
 			List<MonoBehaviour> scripts = Scripts();
 			foreach (MonoBehaviour mb in scripts) if (mb.iniciado && Listo(mb)) Llamar(mb, "FixedUpdate");
+			Choques();
 			foreach (MonoBehaviour mb in scripts) if (mb.iniciado && Listo(mb)) Llamar(mb, "Update");
 			foreach (Coroutine c in corrutinas.ToList()) if (!c.terminada && c.Lista()) Avanzar(c);
 			corrutinas.RemoveAll(c => c.terminada);
@@ -104,6 +106,25 @@ namespace UnityEngine
 			Etiquetas.Clear();
 			foreach (MonoBehaviour mb in scripts) if (Listo(mb)) Llamar(mb, "OnGUI");
 			FinalDeFrame();
+		}
+
+		// la fisica, tras FixedUpdate: dos colliders que empiezan a tocarse avisan a los scripts de los dos objetos
+		static void Choques()
+		{
+			List<Collider> cajas = Physics.Activos().ToList();
+			HashSet<(Collider, Collider)> ahora = new HashSet<(Collider, Collider)>();
+			for (int i = 0; i < cajas.Count; i++)
+				for (int j = i + 1; j < cajas.Count; j++)
+					if (cajas[i].gameObject != cajas[j].gameObject && Physics.Tocan(cajas[i], cajas[j])) ahora.Add((cajas[i], cajas[j]));
+			foreach (var (a, b) in ahora.Except(contactos).ToList()) { Avisar(a, b); Avisar(b, a); }
+			contactos = ahora;
+		}
+
+		// como en Unity, el choque llega tambien a los scripts deshabilitados
+		static void Avisar(Collider a, Collider b)
+		{
+			foreach (MonoBehaviour mb in a.gameObject.componentes.OfType<MonoBehaviour>().ToList())
+				if (!mb.destruido) Llamar(mb, "OnCollisionEnter", new Collision { gameObject = b.gameObject });
 		}
 
 		static void IniciarPendientes()
@@ -362,7 +383,7 @@ namespace UnityEngine
 		public static void Reiniciar()
 		{
 			foreach (GameObject go in objetos.ToList()) DestruirYa(go);
-			objetos.Clear(); corrutinas.Clear(); porDestruir.Clear(); Errores.Clear(); Etiquetas.Clear();
+			objetos.Clear(); corrutinas.Clear(); porDestruir.Clear(); Errores.Clear(); Etiquetas.Clear(); contactos.Clear();
 			escenaPendiente = null; rectangulos = 0; frameCount = 0;
 			Time.Reiniciar(); Input.Reiniciar(); PlayerPrefs.Reiniciar(); AudioSource.Reproducidos.Clear();
 			AudioListener.volume = 1;

@@ -62,14 +62,15 @@ public class InformacionCarreraTests : PruebaEscena
 	[Fact]
 	public void UnChoqueSacaParticulasYLaIAParaEnBoxesConAviso()
 	{
+		// en la parrilla el usuario pasa al carril del coche de al lado: al salir chocan
 		Cargar("EscenaJuego_0");
-		Ejecutar("segundos 6");
+		Ejecutar("segundos 2", "tocar BotonCarrilDerecha", "segundos 4.5");
 		Coche player = Coche("Player");
-		player.SetColisionando(true);
-		Ejecutar("frames 2");
+		Assert.True(player.GetColisionando());
 		Assert.False(GameObject.Find("GameLogic").GetComponent<ControlCocheUsuario>().enabled);
-		Assert.Equal(1, player.GetComponent<EfectoImpacto>().punto_impacto.transform.childCount);
-		Ejecutar("segundos 3.5");
+		Assert.Contains("Particulas: ParticulasImpacto(Clone)\n", Ejecutar("mostrar"));
+		Assert.False(Coche("PlayerIA_0").GetColisionando());
+		Ejecutar("segundos 3");
 		Assert.False(player.GetColisionando());
 		Assert.True(GameObject.Find("GameLogic").GetComponent<ControlCocheUsuario>().enabled);
 		Assert.Equal(8, GameObject.Find("punto_instanciacion_particulas_0").transform.childCount);
@@ -77,6 +78,7 @@ public class InformacionCarreraTests : PruebaEscena
 		// una IA con los neumaticos gastados entra en boxes, cambia neumaticos y sale el aviso
 		Coche ia = Coche("PlayerIA_3");
 		ia.script_neumaticos.estado_neumaticos = 10;
+		Ejecutar("tocar x3");
 		for (int i = 0; i < 40 && ia.GetNumeroParadas() == 0; i++) Ejecutar("segundos 0.5");
 		Assert.Equal(1, ia.GetNumeroParadas());
 		Assert.Equal(100, ia.script_neumaticos.GetEstadoNeumaticos(), 0);
