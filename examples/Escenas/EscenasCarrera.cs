@@ -237,7 +237,8 @@ public static partial class Escenas
 	{
 		GameObject camara = Comunes();
 		camara.AddComponent<SmoothFollow>();
-		camara.transform.position = new Vector3(0, 150, 0);
+		// a esta altura se ven el ovalo entero y el terreno de al lado
+		camara.transform.position = new Vector3(0, 2.5f * radio_circuito, 0);
 		camara.transform.rotation = Quaternion.Euler(90, 0, 0);
 		Waypoint[] vuelta = Circuito(false);
 		Carretera();

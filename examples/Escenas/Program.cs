@@ -63,7 +63,13 @@ public static class Anfitrion
 			Rect r = boton.Rectangulo();
 			return new Vector2(r.x + r.width / 2, r.y + r.height / 2);
 		}
-		if (candidatos.Count > 0 && Camera.main != null) return Camera.main.WorldToScreenPoint(candidatos[0].transform.position);
+		if (candidatos.Count > 0 && Camera.main != null)
+		{
+			// solo se toca lo que se ve: un punto fuera de la pantalla no es un toque
+			Vector3 p = Camera.main.WorldToScreenPoint(candidatos[0].transform.position);
+			if (p.z <= 0 || p.x < 0 || p.y < 0 || p.x > Screen.width || p.y > Screen.height) throw new ArgumentException(nombre + " no esta en la pantalla");
+			return p;
+		}
 		throw new ArgumentException("No hay ningun objeto activo llamado " + nombre);
 	}
 

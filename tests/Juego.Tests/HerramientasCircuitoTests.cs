@@ -14,12 +14,18 @@ public class HerramientasCircuitoTests : PruebaEscena
 		Assert.Equal(5 * 24, Motor.Objetos.Count(g => g.name == "Cubo(Clone)"));
 		Assert.Equal(500, Terrain.activeTerrain.basemapDistance);
 
-		// cada toque en la carretera crea un waypoint enlazado con el anterior, sin su esfera
-		Ejecutar("tocar Carretera", "tocar Carretera");
+		// la camara ve el terreno: el toque le da a el y no crea ningun waypoint
+		Assert.True(Physics.Raycast(Camera.main.ScreenPointToRay(Anfitrion.Centro("Terreno")), out RaycastHit hit, 10000) && hit.collider.gameObject.tag == "Terreno");
+		Ejecutar("tocar Terreno");
 		Transform nuevos = GameObject.Find("WaypointsNuevos").transform;
+		Assert.Equal(0, nuevos.childCount);
+
+		// cada toque en la carretera, tambien sobre un waypoint del ovalo, crea un waypoint enlazado con el anterior, sin su esfera
+		Ejecutar("tocar Carretera", "tocar Waypoint_12");
 		Assert.Equal(2, nuevos.childCount);
 		Waypoint primero = nuevos.GetChild(0).GetComponent<Waypoint>(), segundo = nuevos.GetChild(1).GetComponent<Waypoint>();
 		Assert.Equal("Waypoint_1", segundo.name);
+		Assert.Equal(-320, segundo.transform.position.z, 0);
 		Assert.True(primero.GetNext() == segundo);
 		Assert.Null(primero.transform.Find("Sphere"));
 		Assert.Equal(0, primero.transform.position.y, 2);
