@@ -19,9 +19,9 @@ public class PosicionadorAlturaArbol : MonoBehaviour
 		if(Physics.Raycast(new Vector3(transform.position.x,200,transform.position.z),-Vector3.up, out hit, 1000) && hit.collider.gameObject.tag == "Terreno")
 		{
 			altura = hit.point.y;		
-			Vector3 posicion = transform.localPosition;
+			Vector3 posicion = transform.position;
 			posicion.y = altura;
-			transform.localPosition = posicion;
+			transform.position = posicion;
 			sombra_arbol.transform.rotation = Quaternion.FromToRotation(-Vector3.forward,hit.normal);
 		}			
 	}

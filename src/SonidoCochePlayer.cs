@@ -24,7 +24,7 @@ public class SonidoCochePlayer : MonoBehaviour
 			if(script_coche_player.GetVelocidad() < 50) velocidad_maxima = 100;
 			if(script_coche_player.GetVelocidad() >= 50 && script_coche_player.GetVelocidad() < 60) velocidad_maxima = 90;
 			if(script_coche_player.GetVelocidad() >= 60 && script_coche_player.GetVelocidad() < 70) velocidad_maxima = 80;
-			if(script_coche_player.GetVelocidad() >= 70 && script_coche_player.GetVelocidad() < 80) velocidad_maxima = 70;
+			if(script_coche_player.GetVelocidad() >= 70) velocidad_maxima = 70;
 			
 			sonido_marcha.pitch = Mathf.Lerp(sonido_marcha.pitch, script_coche_player.GetVelocidad() / velocidad_maxima, 0.5f * Time.deltaTime);
 			sonido_marcha.pitch = Mathf.Clamp(sonido_marcha.pitch,0.2f,1);

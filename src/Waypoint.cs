@@ -65,7 +65,7 @@ public class Waypoint : MonoBehaviour
 		
 	public virtual void AlinearWaypoint()
 	{
-		if(next || waypoint_pitlane) transform.LookAt(next.gameObject.transform.position);
+		if(next) transform.LookAt(next.gameObject.transform.position);
 	}
 	
 	void OnDrawGizmos()

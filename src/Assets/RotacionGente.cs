@@ -6,11 +6,11 @@ using UnityEngine;
 	{
 		public Transform obj;
 		public void  Start (){
-			float rotacion_x = obj.transform.rotation.x;
+			float rotacion_x = obj.transform.eulerAngles.x;
 
-			Quaternion temp_rot = transform.rotation;
+			Vector3 temp_rot = transform.eulerAngles;
 			temp_rot.x = rotacion_x;
-			transform.rotation = temp_rot;
+			transform.eulerAngles = temp_rot;
 
 			int espesor_linea = 40;
 

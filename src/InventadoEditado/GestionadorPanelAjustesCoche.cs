@@ -353,7 +353,7 @@ public class GestionadorPanelAjustesCoche : MonoBehaviour
                     color_boton.a = 0.5f;
                     this.array_botones_aumentar_barras_ajustes[j].color = color_boton;
                 }
-                else if(!this.array_botones_disminuir_barras_ajustes[j].HitTest(this.input_position))
+                if(!this.array_botones_disminuir_barras_ajustes[j].HitTest(this.input_position))
                 {
                     Color color_boton = this.array_botones_disminuir_barras_ajustes[j].color;
                     color_boton.a = 0.5f;

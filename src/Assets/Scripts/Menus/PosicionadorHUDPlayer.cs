@@ -48,7 +48,7 @@ public class PosicionadorHUDPlayer : MonoBehaviour
 		rect.y = new_y;
 		icono_player.guiTexture.pixelInset = rect;
 		//Posicion del icono del neumatico
-		new_x = icono_player.guiTexture.pixelInset.x + icono_neumatico.guiTexture.pixelInset.width + separacion*2;
+		new_x = icono_player.guiTexture.pixelInset.x + icono_player.guiTexture.pixelInset.width + separacion*2;
 		rect = icono_neumatico.guiTexture.pixelInset;
 		
 		rect.x = new_x;

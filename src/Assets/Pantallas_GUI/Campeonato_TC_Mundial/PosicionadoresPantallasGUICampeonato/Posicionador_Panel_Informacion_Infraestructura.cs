@@ -26,7 +26,7 @@ public class PosicionadorPanelesInformacionInfraestructura : MonoBehaviour {
 		Rect pos_fondo_infra = fondo_nivel_infraestructura.pixelInset;
 		pos_fondo_infra.y = posicion_y_fondo_infra;
 		fondo_nivel_infraestructura.pixelInset = pos_fondo_infra ;//posicion 1
-		float posicion_y_icono_infra = fondo_nivel_infraestructura.pixelInset.y + fondo_tiempo_parada_checkpoint.pixelInset.height - icono_nivel_infraestructura.pixelInset.height - separacion;
+		float posicion_y_icono_infra = fondo_nivel_infraestructura.pixelInset.y + fondo_nivel_infraestructura.pixelInset.height - icono_nivel_infraestructura.pixelInset.height - separacion;
 		Rect pos_icono_infra = icono_nivel_infraestructura.pixelInset;
 		pos_icono_infra.y = posicion_y_icono_infra ;
 		icono_nivel_infraestructura.pixelInset = pos_icono_infra ;//posicion 2

@@ -67,7 +67,7 @@ public class LogicaPruebasEscenasJugables : MonoBehaviour
                 {
                     if (boton_menu_principal.HitTest((Vector3)input_position))
                     {
-                        boton_menu_principal_pulsado = true;
+                        boton_menu_principal_pulsado = false;
                         float a3 = 0.5f;
                         Color color5 = boton_menu_principal.color;
                         float num;
