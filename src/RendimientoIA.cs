@@ -14,16 +14,16 @@ public class RendimientoIA : MonoBehaviour
 
 		aleatorio = Random.Range(1,10);
 
-		array_scripts_coches_carrera[6].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(0,1)));
-		array_scripts_coches_carrera[13].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(0,1)));
+		array_scripts_coches_carrera[6].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(0f,1f)));
+		array_scripts_coches_carrera[13].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(0f,1f)));
 		
 		array_scripts_coches_carrera[1].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(0.5f,1.5f)));
 		array_scripts_coches_carrera[7].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(0.5f,1.5f)));
 		array_scripts_coches_carrera[14].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(0.5f,1.5f)));
 		
-		array_scripts_coches_carrera[2].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(1,2)));
-		array_scripts_coches_carrera[8].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(1,2)));
-		array_scripts_coches_carrera[15].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(1,2)));
+		array_scripts_coches_carrera[2].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(1f,2f)));
+		array_scripts_coches_carrera[8].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(1f,2f)));
+		array_scripts_coches_carrera[15].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(1f,2f)));
 		
 		array_scripts_coches_carrera[3].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(1.5f,2.5f)));
 		array_scripts_coches_carrera[9].SetVelocidadBase(velocidad_base_coches + (aleatorio - Random.Range(1.5f,2.5f)));

@@ -119,7 +119,7 @@ public static partial class Escenas
 			listado.array_lista_elementos[i] = Con<GUITexture>("FilaResultado_" + i, gui.transform);
 			listado.array_lista_elementos[i].gameObject.SetActive(false);
 		}
-		gui.AddComponent<PosicionadorListaResultadoEtapa>().array_fondos_listado = listado.array_lista_elementos;
+		gui.AddComponent<PosicionadorListaResultadosEtapa>().array_fondos_listado = listado.array_lista_elementos;
 		gui.AddComponent<TextoEscenaResultadoPartida>();
 		GestionadorMensajesLogros mensajes = Con<GestionadorMensajesLogros>("MensajesLogros");
 		mensajes.array_texturas_logros = new Texture2D[40];

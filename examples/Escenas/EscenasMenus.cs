@@ -149,7 +149,7 @@ public static partial class Escenas
 		GestionadorNeumaticosPreviosCarrera neumaticos = gestor.AddComponent<GestionadorNeumaticosPreviosCarrera>();
 		neumaticos.script_menu_estrategia_previa = estrategia;
 		neumaticos.script_texto_escena = textos;
-		gui.AddComponent<PosicionadorPanelEscenaPreviaPartida>().array_textos_etapas = new GUIText[16];
+		gui.AddComponent<PosicionadorPanelEscenaPrevia>().array_textos_etapas = new GUIText[16];
 		LogicaPanelInformacion panel = PanelInformacion(gui);
 		textos.guitext_informacion_escena = panel.texto_informacion_escena;
 		textos.guitext_boton_cerrar_panel = panel.script_posicionador_panel_informacion.texto_boton_cerrar;

@@ -711,7 +711,6 @@ public class Coche : MonoBehaviour {
 		int mejoras_totales = 0;
 		
 		mejoras_totales = VariablesGlobales.GetMejorasMotorDesbloqueadas() +
-						  VariablesGlobales.GetMejorasMotorDesbloqueadas()+
 						  VariablesGlobales.GetMejorasTransmisionDesbloqueadas()+
 						  VariablesGlobales.GetMejorasNeumaticosDesbloqueadas()+				  					  
 						  VariablesGlobales.GetMejorasSuspensionDesbloqueadas()+

@@ -26,7 +26,7 @@ public class MenuEstrategiaPrevia : MonoBehaviour{
 	private Vector2 input_position;
 	public TextoEscenaPreviaPartida script_texto_escena;
 	public void SetAbrirMenuEstrategia(bool b){
-		abrir_menu_estrategia = true;
+		abrir_menu_estrategia = b;
 	}
 	public bool GetMenuEstrategiaAbierto(){
 		return menu_estrategia.gameObject.activeInHierarchy;

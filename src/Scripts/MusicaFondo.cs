@@ -14,6 +14,8 @@ public class MusicaFondo : MonoBehaviour
 				Destroy(this.gameObject);		
 		if (!this.GetComponent(typeof(AudioSource)))
 			sound_source = (AudioSource)this.gameObject.AddComponent(typeof(AudioSource));
+		else
+			sound_source = (AudioSource)this.GetComponent(typeof(AudioSource));
 	}
 	
 	public void Start () {

@@ -103,6 +103,12 @@ public class EquipoTests : PruebaEscena
 		Assert.Equal(x - Screen.width, X("FondoLogro_9"), 0);
 		Ejecutar("deslizar 300", "segundos 5");
 		Assert.Equal(x, X("FondoLogro_9"), 0);
+		// un toque que empieza en la flecha y acaba deslizando no pasa de la ultima pagina
+		Ejecutar("tocar FlechaDerecha", "frames 1");
+		Motor.Deslizar(Anfitrion.Centro("FlechaDerecha"), -60, 5);
+		Ejecutar("segundos 5");
+		Assert.Equal(x - 2 * Screen.width, X("FondoLogro_9"), 0);
+		Assert.False(GameObject.Find("FlechaDerecha"));
 		SinErrores();
 	}
 

@@ -26,6 +26,10 @@ public class InformacionCarreraTests : PruebaEscena
 		Assert.Equal(5, GameObject.Find("PlayerIA_5").GetComponent<PosicionadorAlturaIndicadorMinimap>().indicador.transform.localPosition.y);
 		Vector3 pantalla = Camera.main.WorldToScreenPoint(GameObject.Find("Player").transform.position);
 		Assert.Equal(pantalla.x, Componente<GUITexture>("LineaPlayer").pixelInset.x, 0);
+		// el texto de la estrategia queda centrado en su boton ya colocado
+		PosicionadorHUDEstrategiaPlayer estrategia = GameObject.Find("HUD").GetComponent<PosicionadorHUDEstrategiaPlayer>();
+		Rect boton = estrategia.boton_estrategia.pixelInset;
+		Assert.Equal(boton.y + boton.height * 0.5f, estrategia.guitext_estrategia.pixelOffset.y, 1);
 
 		// neumaticos gastados: el HUD y el copiloto avisan
 		Coche("Player").script_neumaticos.estado_neumaticos = 15;

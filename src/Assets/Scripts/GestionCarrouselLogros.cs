@@ -52,8 +52,8 @@ public class GestionCarrouselLogros : MonoBehaviour
 			if (boton_derecha_pulsado) {
 				boton_derecha_pulsado = false;
 				contador++;
-				if ((contador > 4)) {
-					contador = 4;
+				if ((contador > 2)) {
+					contador = 2;
 				}
 				EstablecerIndicadorCarrousel(contador);
 				for (i = 0; (i < array_scripts_posicionadores_paneles_logros.Length); i++) {

@@ -35,7 +35,7 @@ public class MenuEstrategia : MonoBehaviour{
 	private int estado_escena = 0;
 	private bool realizar_parada = false;
 	public void SetAbrirMenuEstrategia(bool b){
-		abrir_menu_estrategia = true;
+		abrir_menu_estrategia = b;
 	}
 	public bool GetMenuEstrategiaAbierto(){
 		return menu_estrategia.gameObject.activeInHierarchy;

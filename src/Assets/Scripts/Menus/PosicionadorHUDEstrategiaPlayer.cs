@@ -68,6 +68,13 @@ public class PosicionadorHUDEstrategiaPlayer : MonoBehaviour
 		rect = boton_estrategia.guiTexture.pixelInset;		
 		rect.x = new_x;
 		boton_estrategia.guiTexture.pixelInset = rect;
+		//Colocación del boton de área táctil central
+		new_y = fondo.guiTexture.pixelInset.height - 
+				boton_estrategia.guiTexture.pixelInset.height;
+		new_y = fondo.guiTexture.pixelInset.y + new_y*0.5f;
+		rect = boton_estrategia.guiTexture.pixelInset;		
+		rect.y = new_y;
+		boton_estrategia.guiTexture.pixelInset = rect;
 		//-------------------------------------
 		//Colocación del GUIText del texto del panel central
 		float new_pixel = boton_estrategia.guiTexture.pixelInset.x + 
@@ -81,13 +88,6 @@ public class PosicionadorHUDEstrategiaPlayer : MonoBehaviour
 		pixel_offset = guitext_estrategia.pixelOffset;		
 		pixel_offset.y = new_pixel;
 		guitext_estrategia.pixelOffset = pixel_offset;		
-		//Colocación del boton de área táctil central
-		new_y = fondo.guiTexture.pixelInset.height - 
-				boton_estrategia.guiTexture.pixelInset.height;
-		new_y = fondo.guiTexture.pixelInset.y + new_y*0.5f;
-		rect = boton_estrategia.guiTexture.pixelInset;		
-		rect.y = new_y;
-		boton_estrategia.guiTexture.pixelInset = rect;
 		//-------------------------------------
 		//Colocación del GUIText de la configuración número 0
 		new_pixel = fondo_configuracion_0.guiTexture.pixelInset.x + 

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 	//Posiciona los cajones de listado de los 5 primeros tiempos
-	public class PosicionadorListaResultadoEtapa : MonoBehaviour{
+	public class PosicionadorListaResultadosEtapa : MonoBehaviour{
 	
 	public GUITexture[] array_fondos_listado;
 	

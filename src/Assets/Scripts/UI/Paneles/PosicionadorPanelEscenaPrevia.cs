@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class PosicionadorPanelEscenaPreviaPartida : MonoBehaviour {
+public class PosicionadorPanelEscenaPrevia : MonoBehaviour {
 	
 	public GUITexture fondo_panel;
 	public GUITexture fondo_superior;
