@@ -13,14 +13,12 @@ public class GestionadorNeumaticosPreviosCarrera : MonoBehaviour
 	
 	public void Start()
 	{
-		bool lluvia = true;
-		
 		//Seleccionamos que tipo de neumatico sera por defecto en funcion del clima existente
 		if( VariablesGlobales.clima == Clima.soleado ){
 		
 			VariablesGlobales.neumaticos_seleccionados = 2;
 			
-		}else if( VariablesGlobales.lloviendo == lluvia ){
+		}else if( VariablesGlobales.lloviendo ){
 		
 			VariablesGlobales.neumaticos_seleccionados = 4;
 		

@@ -156,7 +156,6 @@ public class Coche : MonoBehaviour {
 	//Funcion principal start()
 	public virtual void Start () {
       //carga el primer waypoint de la carrera   	
-	bool u = true;
 	
 	
 		waypoint_activo = (Waypoint)GameObject.Find("Waypoint_0").GetComponent(typeof(Waypoint));
@@ -207,15 +206,15 @@ public class Coche : MonoBehaviour {
 			distancia_total_recorrida_logros = VariablesGlobales.GetMillasRealizadas();
 				
 			//comprobar si estan conseguidos los logros
-			if(VariablesGlobales.GetLogrosDesbloqueados(6) == u)
+			if(VariablesGlobales.GetLogrosDesbloqueados(6))
 				logro_100000_conseguido = true;
-			if(VariablesGlobales.GetLogrosDesbloqueados(5) == u)
+			if(VariablesGlobales.GetLogrosDesbloqueados(5))
 				logro_10000_conseguido = true;
-			if(VariablesGlobales.GetLogrosDesbloqueados(4) == u)
+			if(VariablesGlobales.GetLogrosDesbloqueados(4))
 				logro_1000_conseguido = true;
-			if(VariablesGlobales.GetLogrosDesbloqueados(3) == u)
+			if(VariablesGlobales.GetLogrosDesbloqueados(3))
 				logro_500_conseguido = true;
-			if(VariablesGlobales.GetLogrosDesbloqueados(2) == u)
+			if(VariablesGlobales.GetLogrosDesbloqueados(2))
 				logro_100_conseguido = true;
 									
 												
@@ -229,7 +228,6 @@ public class Coche : MonoBehaviour {
 	
 	//funcion update
 	public virtual void Update () {
-          bool i = true;		
 		
 		MejoraRendimiento();
 		
@@ -327,7 +325,7 @@ public class Coche : MonoBehaviour {
 						
 						//comprobacion de si el coche va a en parada y el carril actual de entrada en boxes
 						//para cambiar carril y no salte al empalmar con la salida de boxes
-						if(gameObject.tag == "Player" && ir_a_boxes == i){
+						if(gameObject.tag == "Player" && ir_a_boxes){
 							carril_actual = 1;
 						}else if(gameObject.tag == "PlayerIA"){
 							if(script_estrategia_ia.GetEfectuarParada()){

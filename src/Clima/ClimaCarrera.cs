@@ -101,8 +101,6 @@ public class ClimaCarrera : MonoBehaviour {
 	}
 
 	public virtual void Update () {
-		bool aux = true;
-
 		if ((clima == Clima.lluvioso) && (!lluvia_finalizada)) {
 			if (tiempo_inicio_lluvia > 0) {
 				tiempo_inicio_lluvia -= Time.deltaTime;
@@ -112,7 +110,7 @@ public class ClimaCarrera : MonoBehaviour {
 				StartCoroutine(ActivarPistaMojada(20));
 			} else if (duracion_lluvia > 0) {
 				duracion_lluvia -= Time.deltaTime;
-			} else if ((duracion_lluvia <= 0) && (lloviendo == aux)) {
+			} else if ((duracion_lluvia <= 0) && (lloviendo)) {
 				lloviendo = false;
 				StartCoroutine(DesactivarPistaMojada(30));
 				lluvia_finalizada = true;
@@ -163,9 +161,8 @@ public class ClimaCarrera : MonoBehaviour {
 	}
 
 	public virtual void PistaSeca (bool b) {
-		bool aux = true;
 		pista_seca = b;
-		if (b == aux) {
+		if (b) {
 			script_gui_carrera.ActualizarHUDTemperaturaPista((int)Random.Range(20,30));
 			script_gui_carrera.ActualizarHUDEstadoPista(true);
 		} else {

@@ -36,7 +36,6 @@ public class ClimaCarreraPrevia : MonoBehaviour {
 	}
 
 	public virtual void ActualizarHUDPrevisionTiempoCarrera (Clima clima, bool lloviendo, bool lluvia_finalizada, float tiempo_inicio, float duracion, float duracion_no_lluvia) {
-		bool aux = true;
 		float aux_float;
 		if (clima == Clima.lluvioso && !lloviendo && !lluvia_finalizada) {
 			//Comienza a llover
@@ -46,7 +45,7 @@ public class ClimaCarreraPrevia : MonoBehaviour {
 			aux_float = Mathf.FloorToInt(aux_float);
 			guitext_tiempo_previsto.text = TextoJuego.en + " " + aux_float + " min";
 		
-		} else if (clima == Clima.lluvioso && lloviendo == aux) {
+		} else if (clima == Clima.lluvioso && lloviendo) {
 			//Lluvia mientras está lloviendo
 			hud_tiempo_actual.texture = array_texturas_tiempo_meteorologico[2];
 			hud_tiempo_previsto.texture = array_texturas_tiempo_meteorologico[1];
@@ -54,7 +53,7 @@ public class ClimaCarreraPrevia : MonoBehaviour {
 			aux_float = Mathf.FloorToInt(aux_float);
 			guitext_tiempo_previsto.text = TextoJuego.en + " " + aux_float + " min";
 			
-		} else if (clima == Clima.lluvioso && !lloviendo && lluvia_finalizada == aux) {
+		} else if (clima == Clima.lluvioso && !lloviendo && lluvia_finalizada) {
 			//Ha dejado de llover
 			hud_tiempo_actual.texture = array_texturas_tiempo_meteorologico[1];
 			hud_tiempo_previsto.texture = array_texturas_tiempo_meteorologico[1];

@@ -21,7 +21,6 @@ public class ControlCamara : MonoBehaviour {
 	}
 
 	public virtual void Update () {
-		bool aux = true;
 		// Si se ha pulsado el botón de cambio de vista de cámara, la actualiza
 		for (int i=0; i<Input.touchCount; i++) {
 			if(Input.GetTouch(i).phase == TouchPhase.Began){
@@ -30,7 +29,7 @@ public class ControlCamara : MonoBehaviour {
 				}
 			}
 		}
-		if (boton_cambio_camara_pulsado == aux) {
+		if (boton_cambio_camara_pulsado) {
 			boton_cambio_camara_pulsado = false;
 			CambiarSiguienteVistaCamara();
 		}

@@ -28,8 +28,7 @@ public class MusicaFondo : MonoBehaviour
 	}
 	
 	public void Update(){
-		bool sos = true;
-		if (VariablesGlobales.reproducir_musica_menus == sos)
+		if (VariablesGlobales.reproducir_musica_menus)
 			sound_source.mute = false;
 		else
 			sound_source.mute = true;

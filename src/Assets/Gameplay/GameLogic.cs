@@ -82,7 +82,6 @@ public class GameLogic : MonoBehaviour
 
     public virtual void Update()
     {
-        bool activo = true;
         if(!final_carrera)
         {
             if(script_gestionador_salida.GetSalidaPermitida() && !crono_iniciado)
@@ -90,7 +89,7 @@ public class GameLogic : MonoBehaviour
                 crono_iniciado = true;
                 script_cronometro.IniciarCronometro();
             }
-            if(crono_iniciado == activo)
+            if(crono_iniciado)
             {
                 script_cronometro.Cronometro();
             }

@@ -465,7 +465,6 @@ public class GUICarrera : UnityEngine.MonoBehaviour
     }
     public virtual void ActualizarHUDPrevisionTiempoCarrera(Clima clima, bool lloviendo, bool lluvia_finalizada, float tiempo_inicio, float duracion, float duracion_no_lluvia)
     {
-        bool cierto = true;
         float minutos;
         if (clima == Clima.lluvioso && !lloviendo && !lluvia_finalizada)
         {
@@ -477,7 +476,7 @@ public class GUICarrera : UnityEngine.MonoBehaviour
         }
         else
         {
-            if (clima == Clima.lluvioso && lloviendo == cierto)
+            if (clima == Clima.lluvioso && lloviendo)
             {
                 this.hud_tiempo_actual.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[2]);
                 this.hud_tiempo_previsto.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[1]);
@@ -487,7 +486,7 @@ public class GUICarrera : UnityEngine.MonoBehaviour
             }
             else
             {
-                if (clima == Clima.lluvioso && !lloviendo && lluvia_finalizada == cierto)
+                if (clima == Clima.lluvioso && !lloviendo && lluvia_finalizada)
                 {
                     this.hud_tiempo_actual.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[1]);
                     this.hud_tiempo_previsto.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[1]);

@@ -22,7 +22,6 @@ public class LogicaPruebasEscenasJugables : MonoBehaviour
 
     public virtual void Update()
     {
-        bool jw = true;
         int i = 0;
         while (i < Input.touchCount)
         {
@@ -90,7 +89,7 @@ public class LogicaPruebasEscenasJugables : MonoBehaviour
                 else
                     for (int j = 0; j < array_botones_etapa.Length; j++)
                     {
-                        if (array_botones_etapa_pulsados[j] == jw)
+                        if (array_botones_etapa_pulsados[j])
                         {
                             if (array_botones_etapa[j].HitTest((Vector3)input_position))
                             {
