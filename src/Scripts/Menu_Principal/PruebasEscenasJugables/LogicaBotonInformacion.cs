@@ -25,15 +25,12 @@ public class LogicaBotonInformacion : MonoBehaviour
             if (TouchPhase.Began == Input.GetTouch(i).phase)
             {
                 input_position = Input.GetTouch(i).position;
-                if (boton_informacion.HitTest((Vector3)input_position) && boton_informacion.gameObject.activeInHierarchy)
+                if (boton_informacion.HitTest(input_position) && boton_informacion.gameObject.activeInHierarchy)
                 {
                     boton_informacion_pulsado = true;
-                    float a = 0.3f;
                     Color color = boton_informacion.color;
-                    float num;
-                    color.a = num = a;
-                    Color color2;
-                    boton_informacion.color = color2 = color;
+                    color.a = 0.3f;
+                    boton_informacion.color = color;
                 }
             }
             i++;
@@ -47,15 +44,12 @@ public class LogicaBotonInformacion : MonoBehaviour
                 input_position = Input.GetTouch(i).position;
                 if (boton_informacion_pulsado)
                 {
-                    if (boton_informacion.HitTest((Vector3)input_position))
+                    if (boton_informacion.HitTest(input_position))
                     {
                         boton_informacion_pulsado = false;
-                        float a2 = 0.5f;
-                        Color color3 = boton_informacion.color;
-                        float num;
-                        color3.a = num = a2;
-                        Color color2;
-                        boton_informacion.color = color2 = color3;
+                        Color color = boton_informacion.color;
+                        color.a = 0.5f;
+                        boton_informacion.color = color;
                         script_logica_panel_informacion.DesactivarGUI();
                         sonido_desplazamiento_botones.PlayOneShot(sonido_desplazamiento_botones.clip, 1);
                         script_logica_panel_informacion.SetMensaje(0);
@@ -65,12 +59,9 @@ public class LogicaBotonInformacion : MonoBehaviour
                     else
                     {
                         boton_informacion_pulsado = false;
-                        float a3 = 0.5f;
-                        Color color4 = boton_informacion.color;
-                        float num2;
-                        color4.a = num2 = a3;
-                        Color color2;
-                        boton_informacion.color = color2 = color4;
+                        Color color = boton_informacion.color;
+                        color.a = 0.5f;
+                        boton_informacion.color = color;
                     }
                 }
             }
@@ -83,14 +74,11 @@ public class LogicaBotonInformacion : MonoBehaviour
         for (int i = 0; i < Input.touchCount; i++)
         {
             input_position = Input.GetTouch(i).position;
-            if (!boton_informacion.HitTest((Vector3)input_position))
+            if (!boton_informacion.HitTest(input_position))
             {
-                float a = 0.5f;
                 Color color = boton_informacion.color;
-                float num;
-                color.a = num = a;
-                Color color2;
-                boton_informacion.color = color2 = color;
+                color.a = 0.5f;
+                boton_informacion.color = color;
             }
         }
     }

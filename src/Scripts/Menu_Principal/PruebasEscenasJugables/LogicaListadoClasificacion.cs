@@ -26,7 +26,7 @@ public class LogicaListadoClasificacion : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		matriz_puntuaciones = (int[,])System.Array.CreateInstance(typeof(int), new int[2] {20,16});
+		matriz_puntuaciones = new int[20, 16];
 		string text = string.Empty;
 		for (int i = 0; 20 > i; i++)
 		{
@@ -55,7 +55,7 @@ public class LogicaListadoClasificacion : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		GUILayout.BeginArea(new Rect((float)Screen.width * 0.05f, (float)Screen.height * 0.12f, (float)Screen.width * 0.92f, (float)Screen.height * 0.8f));
+		GUILayout.BeginArea(new Rect(Screen.width * 0.05f, Screen.height * 0.12f, Screen.width * 0.92f, Screen.height * 0.8f));
 		GUILayout.BeginHorizontal(new GUILayoutOption[0]);
 		GUI.skin = mi_skin_tabla_cabecera;
 		GUILayout.Label("PILOT", new GUILayoutOption[1] { GUILayout.Width((float)(ancho_fila * 3.5))});
@@ -75,7 +75,7 @@ public class LogicaListadoClasificacion : MonoBehaviour
 		GUILayout.Label("14", new GUILayoutOption[1] { GUILayout.Width(ancho_fila)});
 		GUILayout.Label("15", new GUILayoutOption[1] { GUILayout.Width(ancho_fila)});
 		GUILayout.Label("16", new GUILayoutOption[1] { GUILayout.Width(ancho_fila)});
-		GUILayout.Label("Total", new GUILayoutOption[1] { GUILayout.Width((float)(ancho_fila * 2))});
+		GUILayout.Label("Total", new GUILayoutOption[1] { GUILayout.Width(ancho_fila * 2)});
 		GUILayout.EndHorizontal();
 		GUI.skin = mi_skin_tabla;
 		for (int i = 0; 20 > i; i++)
@@ -84,12 +84,12 @@ public class LogicaListadoClasificacion : MonoBehaviour
 			if (0 == i)
 			{
 				mi_skin_tabla.label.normal.background = casilla_player;
-				GUILayout.Label((string)VariablesGlobales.array_nombres_pilotos[VariablesGlobales.GetPilotoContratado()], new GUILayoutOption[1] { GUILayout.Width((float)(ancho_fila * 3.5))});
+				GUILayout.Label(VariablesGlobales.array_nombres_pilotos[VariablesGlobales.GetPilotoContratado()], new GUILayoutOption[1] { GUILayout.Width((float)(ancho_fila * 3.5))});
 			}
 			else
 			{
 				mi_skin_tabla.label.normal.background = casilla_ia;
-				GUILayout.Label((string)VariablesGlobales.array_nombres_pilotos_ia[i - 1], new GUILayoutOption[1] { GUILayout.Width((float)(ancho_fila * 3.5))});
+				GUILayout.Label(VariablesGlobales.array_nombres_pilotos_ia[i - 1], new GUILayoutOption[1] { GUILayout.Width((float)(ancho_fila * 3.5))});
 			}
 			GUILayout.Label(RuntimeServices.op_Addition(string.Empty, matriz_puntuaciones[i, 0]), new GUILayoutOption[1] { GUILayout.Width(ancho_fila)});
 			GUILayout.Label(RuntimeServices.op_Addition(string.Empty, matriz_puntuaciones[i, 1]), new GUILayoutOption[1] { GUILayout.Width(ancho_fila)});
@@ -107,7 +107,7 @@ public class LogicaListadoClasificacion : MonoBehaviour
 			GUILayout.Label(RuntimeServices.op_Addition(string.Empty, matriz_puntuaciones[i, 13]), new GUILayoutOption[1] { GUILayout.Width(ancho_fila)});
 			GUILayout.Label(RuntimeServices.op_Addition(string.Empty, matriz_puntuaciones[i, 14]), new GUILayoutOption[1] { GUILayout.Width(ancho_fila)});
 			GUILayout.Label(RuntimeServices.op_Addition(string.Empty, matriz_puntuaciones[i, 15]), new GUILayoutOption[1] { GUILayout.Width(ancho_fila)});
-			GUILayout.Label(RuntimeServices.op_Addition(string.Empty, array_puntuaciones_totales[i]), new GUILayoutOption[1] { GUILayout.Width((float)(ancho_fila * 2))});
+			GUILayout.Label(RuntimeServices.op_Addition(string.Empty, array_puntuaciones_totales[i]), new GUILayoutOption[1] { GUILayout.Width(ancho_fila * 2)});
 			GUILayout.EndHorizontal();
 		}
 		GUILayout.EndArea();
@@ -115,7 +115,7 @@ public class LogicaListadoClasificacion : MonoBehaviour
 
 	public virtual void EstablecerParametrosOnGUI()
 	{
-		ancho_fila = (float)Screen.width / 25.8f;
+		ancho_fila = Screen.width / 25.8f;
 		mi_skin_tabla.label.fontSize = Screen.width / 100;
 		mi_skin_tabla.label.margin.top = 1;
 		mi_skin_tabla.label.margin.bottom = 1;

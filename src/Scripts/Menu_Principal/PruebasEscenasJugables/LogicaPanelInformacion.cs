@@ -34,15 +34,12 @@ public class LogicaPanelInformacion : MonoBehaviour
             if (TouchPhase.Began == Input.GetTouch(i).phase)
             {
                 input_position = Input.GetTouch(i).position;
-                if (boton_cerrar_panel.HitTest((Vector3)input_position))
+                if (boton_cerrar_panel.HitTest(input_position))
                 {
                     boton_cerrar_panel_pulsado = true;
-                    float a = 0.3f;
                     Color color = boton_cerrar_panel.color;
-                    float num;
-                    color.a = num = a;
-                    Color color2;
-                    boton_cerrar_panel.color = color2 = color;
+                    color.a = 0.3f;
+                    boton_cerrar_panel.color = color;
                 }
             }
             i++;
@@ -56,27 +53,21 @@ public class LogicaPanelInformacion : MonoBehaviour
                 input_position = Input.GetTouch(i).position;
                 if (boton_cerrar_panel_pulsado)
                 {
-                    if (boton_cerrar_panel.HitTest((Vector3)input_position))
+                    if (boton_cerrar_panel.HitTest(input_position))
                     {
                         boton_cerrar_panel_pulsado = false;
-                        float a2 = 0.5f;
-                        Color color3 = boton_cerrar_panel.color;
-                        float num;
-                        color3.a = num = a2;
-                        Color color2;
-                        boton_cerrar_panel.color = color2 = color3;
+                        Color color = boton_cerrar_panel.color;
+                        color.a = 0.5f;
+                        boton_cerrar_panel.color = color;
                         StartCoroutine(script_posicionador_panel_informacion.DesaparecerPorDerecha());
                         ActivarSonidoBoton();
                     }
                     else
                     {
                         boton_cerrar_panel_pulsado = false;
-                        float a3 = 0.5f;
-                        Color color4 = boton_cerrar_panel.color;
-                        float num2;
-                        color4.a = num2 = a3;
-                        Color color2;
-                        boton_cerrar_panel.color = color2 = color4;
+                        Color color = boton_cerrar_panel.color;
+                        color.a = 0.5f;
+                        boton_cerrar_panel.color = color;
                     }
                 }
             }
@@ -115,14 +106,11 @@ public class LogicaPanelInformacion : MonoBehaviour
         for (int i = 0; i < Input.touchCount; i++)
         {
             input_position = Input.GetTouch(i).position;
-            if (!boton_cerrar_panel.HitTest((Vector3)input_position))
+            if (!boton_cerrar_panel.HitTest(input_position))
             {
-                float a = 0.5f;
                 Color color = boton_cerrar_panel.color;
-                float num;
-                color.a = num = a;
-                Color color2;
-                boton_cerrar_panel.color = color2 = color;
+                color.a = 0.5f;
+                boton_cerrar_panel.color = color;
             }
         }
     }

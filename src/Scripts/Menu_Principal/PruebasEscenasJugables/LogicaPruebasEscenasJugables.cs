@@ -28,28 +28,22 @@ public class LogicaPruebasEscenasJugables : MonoBehaviour
             if (TouchPhase.Began == Input.GetTouch(i).phase)
             {
                 input_position = Input.GetTouch(i).position;
-                if (boton_menu_principal.HitTest((Vector3)input_position) && !cargando_escena)
+                if (boton_menu_principal.HitTest(input_position) && !cargando_escena)
                 {
                     boton_menu_principal_pulsado = true;
-                    float a = 0.3f;
                     Color color = boton_menu_principal.color;
-                    float num;
-                    color.a = num = a;
-                    Color color2;
-                    boton_menu_principal.color = color2 = color;
+                    color.a = 0.3f;
+                    boton_menu_principal.color = color;
                 }
                 else
                     for (int j = 0; j < array_botones_etapa.Length; j++)
                     {
-                        if (array_botones_etapa[j].HitTest((Vector3)input_position) && array_botones_etapa[j].gameObject.activeInHierarchy)
+                        if (array_botones_etapa[j].HitTest(input_position) && array_botones_etapa[j].gameObject.activeInHierarchy)
                         {
                             array_botones_etapa_pulsados[j] = true;
-                            float a2 = 0.3f;
-                            Color color3 = array_botones_etapa[j].color;
-                            float num2;
-                            color3.a = num2 = a2;
-                            Color color4;
-                            array_botones_etapa[j].color = color4 = color3;
+                            Color color = array_botones_etapa[j].color;
+                            color.a = 0.3f;
+                            array_botones_etapa[j].color = color;
                         }
                     }
             }
@@ -64,25 +58,19 @@ public class LogicaPruebasEscenasJugables : MonoBehaviour
                 input_position = Input.GetTouch(i).position;
                 if (boton_menu_principal_pulsado)
                 {
-                    if (boton_menu_principal.HitTest((Vector3)input_position))
+                    if (boton_menu_principal.HitTest(input_position))
                     {
                         boton_menu_principal_pulsado = false;
-                        float a3 = 0.5f;
-                        Color color5 = boton_menu_principal.color;
-                        float num;
-                        color5.a = num = a3;
-                        Color color2;
-                        boton_menu_principal.color = color2 = color5;
+                        Color color = boton_menu_principal.color;
+                        color.a = 0.5f;
+                        boton_menu_principal.color = color;
                         StartCoroutine(CargarEscena("EscenaMenuPrincipal"));
                     }
                     else
                     {
-                        float a4 = 0.5f;
-                        Color color6 = boton_menu_principal.color;
-                        float num2;
-                        color6.a = num2 = a4;
-                        Color color2;
-                        boton_menu_principal.color = color2 = color6;
+                        Color color = boton_menu_principal.color;
+                        color.a = 0.5f;
+                        boton_menu_principal.color = color;
                         boton_menu_principal_pulsado = false;
                     }
                 }
@@ -91,7 +79,7 @@ public class LogicaPruebasEscenasJugables : MonoBehaviour
                     {
                         if (array_botones_etapa_pulsados[j])
                         {
-                            if (array_botones_etapa[j].HitTest((Vector3)input_position))
+                            if (array_botones_etapa[j].HitTest(input_position))
                             {
                                 array_botones_etapa_pulsados[j] = false;
                                 CargaEtapa(j);
@@ -100,12 +88,9 @@ public class LogicaPruebasEscenasJugables : MonoBehaviour
                             else
                             {
                                 array_botones_etapa_pulsados[j] = false;
-                                float a5 = 0.5f;
-                                Color color7 = array_botones_etapa[j].color;
-                                float num3;
-                                color7.a = num3 = a5;
-                                Color color8;
-                                array_botones_etapa[j].color = color8 = color7;
+                                Color color = array_botones_etapa[j].color;
+                                color.a = 0.5f;
+                                array_botones_etapa[j].color = color;
                             }
                         }
                     }
@@ -187,24 +172,18 @@ public class LogicaPruebasEscenasJugables : MonoBehaviour
         for (int i = 0; i < Input.touchCount; i++)
         {
             input_position = Input.GetTouch(i).position;
-            if (!boton_menu_principal.HitTest((Vector3)input_position))
+            if (!boton_menu_principal.HitTest(input_position))
             {
-                float a = 0.5f;
                 Color color = boton_menu_principal.color;
-                float num;
-                color.a = num = a;
-                Color color2;
-                boton_menu_principal.color = color2 = color;
+                color.a = 0.5f;
+                boton_menu_principal.color = color;
             }
             for (int j = 0; j < array_botones_etapa.Length; j++)
-                if (!array_botones_etapa[j].HitTest((Vector3)input_position))
+                if (!array_botones_etapa[j].HitTest(input_position))
                 {
-                    float a2 = 0.5f;
-                    Color color3 = array_botones_etapa[j].color;
-                    float num2;
-                    color3.a = num2 = a2;
-                    Color color4;
-                    array_botones_etapa[j].color = color4 = color3;
+                    Color color = array_botones_etapa[j].color;
+                    color.a = 0.5f;
+                    array_botones_etapa[j].color = color;
                 }
         }
     }
