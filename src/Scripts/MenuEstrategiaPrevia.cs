@@ -48,15 +48,13 @@ public class MenuEstrategiaPrevia : MonoBehaviour{
 				input_position = Input.GetTouch(i).position;
 				if (boton_estrategia.HitTest(input_position) &&  boton_estrategia.gameObject.activeInHierarchy){
 					boton_estrategia_pulsado = true;
-					float f = 0.3f;
 					Color color = boton_estrategia.color;
-	    			color.a = f;
+	    			color.a = 0.3f;
 	   				boton_estrategia.color = color;
 				}else if(boton_aceptar.HitTest(input_position) && boton_aceptar.gameObject.activeInHierarchy){
 					boton_aceptar_pulsado = true;
-					float f = 0.3f;
 					Color color = boton_aceptar.color ;
-	    			color.a = f;
+	    			color.a = 0.3f;
 	   				boton_aceptar.color = color;
 				}else{
 					for(int i1 = 0; i1 < array_fondos_base_neumaticos.Length; i1++){
@@ -84,9 +82,8 @@ public class MenuEstrategiaPrevia : MonoBehaviour{
 					if (boton_estrategia.HitTest(input_position) || abrir_menu_estrategia){
 						abrir_menu_estrategia = false;
 						boton_estrategia_pulsado = false;
-						float f = 0.5f;
 						Color color = boton_estrategia.color;
-						color.a = f;
+						color.a = 0.5f;
 						boton_estrategia.color = color;
 						boton_estrategia.gameObject.SetActive(false);
 						gui_escena.SetActive(false);
@@ -100,9 +97,8 @@ public class MenuEstrategiaPrevia : MonoBehaviour{
 					if (boton_aceptar.HitTest(input_position)){
 						menu_estrategia_abierto = false;
 						boton_aceptar_pulsado = false;
-						float f = 0.5f;
 						Color color = boton_aceptar.color;
-						color.a = f;
+						color.a = 0.5f;
 						boton_aceptar.color = color;
 						menu_estrategia.SetActive(false);
 						gui_escena.SetActive(true);
@@ -156,15 +152,13 @@ public class MenuEstrategiaPrevia : MonoBehaviour{
 		for(int i = 0; i < Input.touchCount; i++){
 			input_position = Input.GetTouch(i).position;
 			if (!boton_estrategia.HitTest(input_position)){
-				float f = 0.5f;
 				Color color = boton_estrategia.color;
-				color.a = f;
+				color.a = 0.5f;
 				boton_estrategia.color = color;
 			}
 			if (!boton_aceptar.HitTest(input_position)){
-				float f = 0.5f;
 				Color color = boton_aceptar.color;
-				color.a = f;
+				color.a = 0.5f;
 				boton_aceptar.color = color;
 			}
 		}

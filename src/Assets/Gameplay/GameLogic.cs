@@ -62,10 +62,8 @@ public class GameLogic : MonoBehaviour
         Waypoints = GameObject.Find("Waypoints");
         ExtraerWaypoints();
         numero_posicionadores_vuelta = ExtraerNumeroPosicionadores();
-        array_coches_carrera = ((GameObject[])new GameObject[20 - 1 + 1])
-        ;
-        array_scripts_coches_carrera = ((Coche[])new Coche[20 - 1 + 1])
-        ;
+        array_coches_carrera = new GameObject[20];
+        array_scripts_coches_carrera = new Coche[20];
         array_coches_carrera = script_instanciador_players.GetPlayers();
         array_scripts_coches_carrera = script_instanciador_players.GetScriptsCochesPlayers();
         Screen.sleepTimeout = SleepTimeout.NeverSleep;
@@ -74,8 +72,8 @@ public class GameLogic : MonoBehaviour
         VariablesGlobales.posicion_player_ultima_carrera = 0;
         VariablesGlobales.mejor_tiempo_vuelta = 300.0f;
         array_distancias_recorridas_players = new UnityScript.Lang.Array(20);
-        array_posiciones_finales_players = (( int[] )(new int[20 - 1 + 1]));
-        array_coches_posicionados = (( bool[] )(new bool[20 - 1 + 1]));
+        array_posiciones_finales_players = new int[20];
+        array_coches_posicionados = new bool[20];
         EstablecerPosicionesIniciales();
         VariablesGlobales.EstablecerVueltasCarrera(VariablesGlobales.GetCarreraActual());
     }
@@ -118,7 +116,7 @@ public class GameLogic : MonoBehaviour
         {
             if(((Waypoint)(array_waypoints[i].GetComponent(typeof(Waypoint)))).GetEsPosicionador())
             {
-                numero_posicionadores = ((int)(numero_posicionadores + 1));
+                numero_posicionadores = numero_posicionadores + 1;
             }
         }
         
@@ -127,11 +125,10 @@ public class GameLogic : MonoBehaviour
 
     public virtual void ExtraerWaypoints()
     {
-        array_waypoints = ((GameObject[])new GameObject[(int)Waypoints.transform.childCount - 1 + 1])
-        ;
+        array_waypoints = new GameObject[Waypoints.transform.childCount];
         for(int i = 0; (i < array_waypoints.Length); i++)
         {
-            array_waypoints[i] = ((Component)(Waypoints.transform.GetChild(i))).gameObject;
+            array_waypoints[i] = Waypoints.transform.GetChild(i).gameObject;
         }
     }
 
@@ -144,13 +141,13 @@ public class GameLogic : MonoBehaviour
         {
             script_guicarrera.ActivarHUDFinalCarrera(19);
             ReordenarPosicionesPorAbandonoPlayer();
-            VariablesGlobales.posicion_player_ultima_carrera = ((int)(array_scripts_coches_carrera[0].GetPosicion() + 1));
+            VariablesGlobales.posicion_player_ultima_carrera = array_scripts_coches_carrera[0].GetPosicion() + 1;
             ComprobarRecordVelocidad();
         }
         else
         {
             script_guicarrera.ActivarHUDFinalCarrera(array_scripts_coches_carrera[0].GetPosicion());
-            VariablesGlobales.posicion_player_ultima_carrera = ((int)(array_scripts_coches_carrera[0].GetPosicion() + 1));
+            VariablesGlobales.posicion_player_ultima_carrera = array_scripts_coches_carrera[0].GetPosicion() + 1;
             ComprobarRecordVelocidad();
         }
         Time.timeScale = 1;
@@ -181,7 +178,7 @@ public class GameLogic : MonoBehaviour
                 if(!array_coches_posicionados[j] && (RuntimeServices.EqualityOperator(array_distancias_recorridas_players[i], array_scripts_coches_carrera[j].GetDistanciaRecorrida())))
                 {
                     array_coches_posicionados[j] = true;
-                    array_scripts_coches_carrera[j].SetPosicion((int)(19 - i));
+                    array_scripts_coches_carrera[j].SetPosicion(19 - i);
                     break;
                 }
             }
@@ -204,7 +201,7 @@ public class GameLogic : MonoBehaviour
         {
             if((i > 0) && (array_scripts_coches_carrera[i].GetPosicion() > posicion_actual_player_abandona))
             {
-                array_scripts_coches_carrera[i].SetPosicion((int)(array_scripts_coches_carrera[i].GetPosicion() - 1));
+                array_scripts_coches_carrera[i].SetPosicion(array_scripts_coches_carrera[i].GetPosicion() - 1);
             }
         }
     }
@@ -213,7 +210,7 @@ public class GameLogic : MonoBehaviour
     {
         for(int i = 0; (i < array_scripts_coches_carrera.Length); i++)
         {
-            array_scripts_coches_carrera[i].SetPosicion(((int)(i)));
+            array_scripts_coches_carrera[i].SetPosicion(i);
         }
     }
 
@@ -221,23 +218,23 @@ public class GameLogic : MonoBehaviour
     {
         if(!(VariablesGlobales.velocidad_record_player <= 250) && !VariablesGlobales.GetLogrosDesbloqueados(23))
         {
-            VariablesGlobales.SetVelocidadMaximaconseguida(((int)(251)));
+            VariablesGlobales.SetVelocidadMaximaconseguida(251);
         }
         else if(!(VariablesGlobales.velocidad_record_player <= 230) && !VariablesGlobales.GetLogrosDesbloqueados(22))
         {
-            VariablesGlobales.SetVelocidadMaximaconseguida(((int)(231)));
+            VariablesGlobales.SetVelocidadMaximaconseguida(231);
         }
         else if(!(VariablesGlobales.velocidad_record_player <= 220) && !VariablesGlobales.GetLogrosDesbloqueados(21))
         {
-            VariablesGlobales.SetVelocidadMaximaconseguida(((int)(221)));
+            VariablesGlobales.SetVelocidadMaximaconseguida(221);
         }
         else if(!(VariablesGlobales.velocidad_record_player <= 200) && !VariablesGlobales.GetLogrosDesbloqueados(20))
         {
-            VariablesGlobales.SetVelocidadMaximaconseguida(((int)(201)));
+            VariablesGlobales.SetVelocidadMaximaconseguida(201);
         }
         else if(!(VariablesGlobales.velocidad_record_player <= 190) && !VariablesGlobales.GetLogrosDesbloqueados(19))
         {
-            VariablesGlobales.SetVelocidadMaximaconseguida(((int)(191)));
+            VariablesGlobales.SetVelocidadMaximaconseguida(191);
         }
     }
 
@@ -245,39 +242,39 @@ public class GameLogic : MonoBehaviour
     {
         for(int i = 0; (i < 20); i++)
         {
-            if(((int)array_scripts_coches_carrera[i].GetPosicion() == 0))
+            if(array_scripts_coches_carrera[i].GetPosicion() == 0)
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 25);
             }
-            else if(((int)array_scripts_coches_carrera[i].GetPosicion() == 1))
+            else if(array_scripts_coches_carrera[i].GetPosicion() == 1)
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 18);
             }
-            else if(((int)array_scripts_coches_carrera[i].GetPosicion() == 2))
+            else if(array_scripts_coches_carrera[i].GetPosicion() == 2)
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 15);
             }
-            else if(((int)array_scripts_coches_carrera[i].GetPosicion() == 3))
+            else if(array_scripts_coches_carrera[i].GetPosicion() == 3)
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 10);
             }
-            else if(((int)array_scripts_coches_carrera[i].GetPosicion() == 4))
+            else if(array_scripts_coches_carrera[i].GetPosicion() == 4)
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 8);
             }
-            else if(((int)array_scripts_coches_carrera[i].GetPosicion() == 5))
+            else if(array_scripts_coches_carrera[i].GetPosicion() == 5)
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 6);
             }
-            else if(((int)array_scripts_coches_carrera[i].GetPosicion() == 6))
+            else if(array_scripts_coches_carrera[i].GetPosicion() == 6)
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 4);
             }
-            else if(((int)array_scripts_coches_carrera[i].GetPosicion() == 7))
+            else if(array_scripts_coches_carrera[i].GetPosicion() == 7)
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 2);
             }
-            else if(((int)array_scripts_coches_carrera[i].GetPosicion() == 8))
+            else if(array_scripts_coches_carrera[i].GetPosicion() == 8)
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 1);
             }
@@ -285,12 +282,12 @@ public class GameLogic : MonoBehaviour
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_" + i + "_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 0);
             }
-            if((i == 0) && (((bool)(VariablesGlobales.abandonar_carrera))))
+            if((i == 0) && (VariablesGlobales.abandonar_carrera))
             {
                 PlayerPrefs.SetInt("PUNTUACION_PLAYER_0_CIRCUITO_" + VariablesGlobales.GetCarreraActual(), 0);
             }
         }
-        PlayerPrefs.SetInt("PuntosTotalesGlobales", ((int)(PlayerPrefs.GetInt("PuntosTotalesGlobales") + PlayerPrefs.GetInt("PUNTUACION_PLAYER_0_CIRCUITO_" + VariablesGlobales.GetCarreraActual()))));
+        PlayerPrefs.SetInt("PuntosTotalesGlobales", PlayerPrefs.GetInt("PuntosTotalesGlobales") + PlayerPrefs.GetInt("PUNTUACION_PLAYER_0_CIRCUITO_" + VariablesGlobales.GetCarreraActual()));
     }
 
     public virtual void Main()

@@ -14,7 +14,7 @@ public class GestionadorEscenarioMenu : MonoBehaviour
 
     public virtual void Awake()
     {
-        DontDestroyOnLoad(((Component)(this)).gameObject);
+        DontDestroyOnLoad(this.gameObject);
         GameObject[] EscenariosMenu = null;
         EscenariosMenu = GameObject.FindGameObjectsWithTag("EscenarioMenus");
         if(EscenariosMenu.Length > 1)

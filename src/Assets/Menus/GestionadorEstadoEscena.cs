@@ -40,7 +40,7 @@ public class GestionadorEstadoEscena : MonoBehaviour
 
     public virtual void Start()
     {
-        estado_escena = ((int)(1));
+        estado_escena = 1;
         CambiarTexturasBotones(1);
     }
 
@@ -53,28 +53,28 @@ public class GestionadorEstadoEscena : MonoBehaviour
             if(Input.GetTouch(i).phase == TouchPhase.Began)
             {
                 input_position = Input.GetTouch(i).position;
-                if(boton_velocidad_0.HitTest(((Vector3)(input_position))) && boton_velocidad_0.gameObject.activeInHierarchy && !VariablesGlobales.abandonar_carrera)
+                if(boton_velocidad_0.HitTest(input_position) && boton_velocidad_0.gameObject.activeInHierarchy && !VariablesGlobales.abandonar_carrera)
                 {
                     boton_velocidad_0_pulsado = true;
                     Color color_boton = boton_velocidad_0.color;
                     color_boton.a = 0.3f;
                     boton_velocidad_0.color = color_boton;
                 }
-                else if(boton_velocidad_1.HitTest(((Vector3)(input_position))) && boton_velocidad_1.gameObject.activeInHierarchy && !VariablesGlobales.abandonar_carrera)
+                else if(boton_velocidad_1.HitTest(input_position) && boton_velocidad_1.gameObject.activeInHierarchy && !VariablesGlobales.abandonar_carrera)
                 {
                     boton_velocidad_1_pulsado = true;
                     Color color_boton = boton_velocidad_1.color;
                     color_boton.a = 0.3f;
                     boton_velocidad_1.color = color_boton;
                 }
-                else if(boton_velocidad_2.HitTest(((Vector3)(input_position))) && boton_velocidad_2.gameObject.activeInHierarchy && !VariablesGlobales.abandonar_carrera)
+                else if(boton_velocidad_2.HitTest(input_position) && boton_velocidad_2.gameObject.activeInHierarchy && !VariablesGlobales.abandonar_carrera)
                 {
                     boton_velocidad_2_pulsado = true;
                     Color color_boton = boton_velocidad_2.color;
                     color_boton.a = 0.3f;
                     boton_velocidad_2.color = color_boton;
                 }
-                else if(boton_pausa.HitTest(((Vector3)(input_position))) && boton_pausa.gameObject.activeInHierarchy && !VariablesGlobales.abandonar_carrera)
+                else if(boton_pausa.HitTest(input_position) && boton_pausa.gameObject.activeInHierarchy && !VariablesGlobales.abandonar_carrera)
                 {
                     boton_pausa_pulsado = true;
                     Color color_boton = boton_pausa.color;
@@ -91,13 +91,13 @@ public class GestionadorEstadoEscena : MonoBehaviour
                 input_position = Input.GetTouch(i).position;
                 if(boton_velocidad_0_pulsado)
                 {
-                    if(boton_velocidad_0.HitTest(((Vector3)(input_position))))
+                    if(boton_velocidad_0.HitTest(input_position))
                     {
                         boton_velocidad_0_pulsado = false;
                         Color color_boton = boton_velocidad_0.color;
                         color_boton.a = 0.5f;
                         boton_velocidad_0.color = color_boton;
-                        SetEstadoEscena(((int)(1)));
+                        SetEstadoEscena(1);
                     }
                     else
                     {
@@ -109,13 +109,13 @@ public class GestionadorEstadoEscena : MonoBehaviour
                 }
                 else if(boton_velocidad_1_pulsado)
                 {
-                    if(boton_velocidad_1.HitTest(((Vector3)(input_position))))
+                    if(boton_velocidad_1.HitTest(input_position))
                     {
                         boton_velocidad_1_pulsado = false;
                         Color color_boton = boton_velocidad_1.color;
                         color_boton.a = 0.5f;
                         boton_velocidad_1.color = color_boton;
-                        SetEstadoEscena(((int)(2)));
+                        SetEstadoEscena(2);
                     }
                     else
                     {
@@ -127,13 +127,13 @@ public class GestionadorEstadoEscena : MonoBehaviour
                 }
                 else if(boton_velocidad_2_pulsado)
                 {
-                    if(boton_velocidad_2.HitTest(((Vector3)(input_position))))
+                    if(boton_velocidad_2.HitTest(input_position))
                     {
                         boton_velocidad_2_pulsado = false;
                         Color color_boton = boton_velocidad_2.color;
                         color_boton.a = 0.5f;
                         boton_velocidad_2.color = color_boton;
-                        SetEstadoEscena(((int)(3)));
+                        SetEstadoEscena(3);
                     }
                     else
                     {
@@ -145,13 +145,13 @@ public class GestionadorEstadoEscena : MonoBehaviour
                 }
                 else if(boton_pausa_pulsado)
                 {
-                    if(boton_pausa.HitTest(((Vector3)(input_position))))
+                    if(boton_pausa.HitTest(input_position))
                     {
                         boton_pausa_pulsado = false;
                         Color color_boton = boton_pausa.color;
                         color_boton.a = 0.5f;
                         boton_pausa.color = color_boton;
-                        SetEstadoEscena(((int)(0)));
+                        SetEstadoEscena(0);
                     }
                     else
                     {
@@ -170,25 +170,25 @@ public class GestionadorEstadoEscena : MonoBehaviour
         for(int i = 0; (i < Input.touchCount); i++)
         {
             input_position = Input.GetTouch(i).position;
-            if(!boton_velocidad_0.HitTest(((Vector3)(input_position))))
+            if(!boton_velocidad_0.HitTest(input_position))
             {
                 Color color_boton = boton_velocidad_0.color;
                 color_boton.a = 0.5f;
                 boton_velocidad_0.color = color_boton;
             }
-            if(!boton_velocidad_1.HitTest(((Vector3)(input_position))))
+            if(!boton_velocidad_1.HitTest(input_position))
             {
                 Color color_boton = boton_velocidad_1.color;
                 color_boton.a = 0.5f;
                 boton_velocidad_1.color = color_boton;
             }
-            if(!boton_velocidad_2.HitTest(((Vector3)(input_position))))
+            if(!boton_velocidad_2.HitTest(input_position))
             {
                 Color color_boton = boton_velocidad_2.color;
                 color_boton.a = 0.5f;
                 boton_velocidad_2.color = color_boton;
             }
-            if(!boton_pausa.HitTest(((Vector3)(input_position))))
+            if(!boton_pausa.HitTest(input_position))
             {
                 Color color_boton = boton_pausa.color;
                 color_boton.a = 0.5f;
@@ -201,10 +201,10 @@ public class GestionadorEstadoEscena : MonoBehaviour
     {
         if((v == 0))
         {
-            boton_pausa.texture = ((Texture)(textura_pausa_activado));
-            boton_velocidad_0.texture = ((Texture)(null));
-            boton_velocidad_1.texture = ((Texture)(null));
-            boton_velocidad_2.texture = ((Texture)(null));
+            boton_pausa.texture = textura_pausa_activado;
+            boton_velocidad_0.texture = null;
+            boton_velocidad_1.texture = null;
+            boton_velocidad_2.texture = null;
             boton_pausa.enabled = true;
             boton_velocidad_0.enabled = false;
             boton_velocidad_1.enabled = false;
@@ -212,10 +212,10 @@ public class GestionadorEstadoEscena : MonoBehaviour
         }
         else if((v == 1))
         {
-            boton_pausa.texture = ((Texture)(null));
-            boton_velocidad_0.texture = ((Texture)(textura_velocidad_0_activado));
-            boton_velocidad_1.texture = ((Texture)(null));
-            boton_velocidad_2.texture = ((Texture)(null));
+            boton_pausa.texture = null;
+            boton_velocidad_0.texture = textura_velocidad_0_activado;
+            boton_velocidad_1.texture = null;
+            boton_velocidad_2.texture = null;
             boton_pausa.enabled = false;
             boton_velocidad_0.enabled = true;
             boton_velocidad_1.enabled = false;
@@ -223,10 +223,10 @@ public class GestionadorEstadoEscena : MonoBehaviour
         }
         else if((v == 2))
         {
-            boton_pausa.texture = ((Texture)(null));
-            boton_velocidad_0.texture = ((Texture)(null));
-            boton_velocidad_1.texture = ((Texture)(textura_velocidad_1_activado));
-            boton_velocidad_2.texture = ((Texture)(null));
+            boton_pausa.texture = null;
+            boton_velocidad_0.texture = null;
+            boton_velocidad_1.texture = textura_velocidad_1_activado;
+            boton_velocidad_2.texture = null;
             boton_pausa.enabled = false;
             boton_velocidad_0.enabled = false;
             boton_velocidad_1.enabled = true;
@@ -234,10 +234,10 @@ public class GestionadorEstadoEscena : MonoBehaviour
         }
         else if((v == 3))
         {
-            boton_pausa.texture = ((Texture)(null));
-            boton_velocidad_0.texture = ((Texture)(null));
-            boton_velocidad_1.texture = ((Texture)(null));
-            boton_velocidad_2.texture = ((Texture)(textura_velocidad_2_activado));
+            boton_pausa.texture = null;
+            boton_velocidad_0.texture = null;
+            boton_velocidad_1.texture = null;
+            boton_velocidad_2.texture = textura_velocidad_2_activado;
             boton_pausa.enabled = false;
             boton_velocidad_0.enabled = false;
             boton_velocidad_1.enabled = false;
@@ -253,8 +253,8 @@ public class GestionadorEstadoEscena : MonoBehaviour
     public virtual void SetEstadoEscena(int e)
     {
         Time.timeScale = e;
-        estado_escena = ((int)(e));
-        CambiarTexturasBotones(((int)(e)));
+        estado_escena = e;
+        CambiarTexturasBotones(e);
         switch(e)
         {
         case 0:

@@ -61,15 +61,13 @@ public class MenuEstrategia : MonoBehaviour{
 				input_position = Input.GetTouch(i).position;
 				if (boton_estrategia.HitTest(input_position) &&  boton_estrategia.gameObject.activeInHierarchy){
 					boton_estrategia_pulsado = true;
-					float f = 0.3f;
 					Color color = boton_estrategia.color;
-	    			color.a = f;
+	    			color.a = 0.3f;
 	   				boton_estrategia.color = color;
 				}else if(boton_aceptar.HitTest(input_position) && boton_aceptar.gameObject.activeInHierarchy){
 					boton_aceptar_pulsado = true;
-					float f = 0.3f;
 					Color color = boton_aceptar.color ;
-	    			color.a = f;
+	    			color.a = 0.3f;
 	   				boton_aceptar.color = color;
 				}else{
 					for(int i1 = 0; i1 < array_fondos_base_neumaticos.Length; i1++){
@@ -111,9 +109,8 @@ public class MenuEstrategia : MonoBehaviour{
 					if (boton_estrategia.HitTest(input_position) || abrir_menu_estrategia){
 						abrir_menu_estrategia = false;
 						boton_estrategia_pulsado = false;
-						float f = 0.5f;
 						Color color = boton_estrategia.color;
-						color.a = f;
+						color.a = 0.5f;
 						boton_estrategia.color = color;
 						estado_escena = script_estado_escena.GetEstadoEscena();
 						script_gestionador_sonido.ActivarEfectosSonidos(false);
@@ -131,9 +128,8 @@ public class MenuEstrategia : MonoBehaviour{
 				}else if (boton_aceptar_pulsado){
 					if (boton_aceptar.HitTest(input_position)){
 						boton_aceptar_pulsado = false;
-						float f = 0.5f;
 						Color color = boton_aceptar.color;
-						color.a = f;
+						color.a = 0.5f;
 						boton_aceptar.color = color;
 						script_estado_escena.SetEstadoEscena(estado_escena);
 						menu_estrategia.SetActive(false);
@@ -205,15 +201,13 @@ public class MenuEstrategia : MonoBehaviour{
 		for(int i = 0; i < Input.touchCount; i++){
 			input_position = Input.GetTouch(i).position;
 			if (!boton_estrategia.HitTest(input_position)){
-				float f = 0.5f;
 				Color color = boton_estrategia.color;
-				color.a = f;
+				color.a = 0.5f;
 				boton_estrategia.color = color;
 			}
 			if (!boton_aceptar.HitTest(input_position)){
-				float f = 0.5f;
 				Color color = boton_aceptar.color;
-				color.a = f;
+				color.a = 0.5f;
 				boton_aceptar.color = color;
 			}
 		}

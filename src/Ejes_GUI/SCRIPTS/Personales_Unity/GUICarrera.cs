@@ -76,15 +76,15 @@ public class GUICarrera : UnityEngine.MonoBehaviour
     private float velocidad_actual_player;
     public GUICarrera()
     {
-        this.retardo_0 = ((float)1);
+        this.retardo_0 = 1;
         this.retardo_1 = 0.2f;
     }
     public virtual void Start()
     {
-        this.array_coches_carrera = (UnityEngine.GameObject[])new UnityScript.Lang.Array(((int)20)).ToBuiltin(typeof(UnityEngine.GameObject));
-        this.array_script_coches = (Coche[])new UnityScript.Lang.Array(((int)20)).ToBuiltin(typeof(Coche));
-        this.array_script_neumaticos = (Neumaticos[])new UnityScript.Lang.Array(((int)20)).ToBuiltin(typeof(Neumaticos));
-        this.array_script_pilotos = (Piloto[])new UnityScript.Lang.Array(((int)20)).ToBuiltin(typeof(Piloto));
+        this.array_coches_carrera = (UnityEngine.GameObject[])new UnityScript.Lang.Array(20).ToBuiltin(typeof(UnityEngine.GameObject));
+        this.array_script_coches = (Coche[])new UnityScript.Lang.Array(20).ToBuiltin(typeof(Coche));
+        this.array_script_neumaticos = (Neumaticos[])new UnityScript.Lang.Array(20).ToBuiltin(typeof(Neumaticos));
+        this.array_script_pilotos = (Piloto[])new UnityScript.Lang.Array(20).ToBuiltin(typeof(Piloto));
         this.array_coches_carrera = this.script_instanciador_players.GetPlayers();
         this.array_script_coches = this.script_instanciador_players.GetScriptsCochesPlayers();
         this.array_script_neumaticos = this.script_instanciador_players.GetScriptsNeumaticosPlayers();
@@ -94,7 +94,7 @@ public class GUICarrera : UnityEngine.MonoBehaviour
         this.guitexture_icono_piloto.gameObject.SetActive(false);
         this.guitexture_icono_neumatico.gameObject.SetActive(false);
         this.guitexture_fondo_mensaje.gameObject.SetActive(false);
-        this.cola_mensajes = (MensajePitStopIA[])new UnityScript.Lang.Array(((int)9)).ToBuiltin(typeof(MensajePitStopIA));
+        this.cola_mensajes = (MensajePitStopIA[])new UnityScript.Lang.Array(9).ToBuiltin(typeof(MensajePitStopIA));
         this.texto_mejor_tiempo_vuelta = TextoJuego.texto_mejor_tiempo_vuelta + ": " + this.script_cronometro.EstablecerFormatoTiempo(VariablesGlobales.mejor_tiempo_vuelta);
         this.script_game_logic = ((GameLogic)this.GetComponent(typeof(GameLogic)));
         this.factor_disminucion_barra_deposito_gasolina = this.barra_estado_deposito_gasolina.guiTexture.pixelInset.width / 100;
@@ -203,7 +203,7 @@ public class GUICarrera : UnityEngine.MonoBehaviour
             if (!(this.tiempo_cambio_efecto_cuentakilometros <= 3))
             {
                 this.rango = UnityEngine.Random.Range(2, 5);
-                this.tiempo_cambio_efecto_cuentakilometros = ((float)0);
+                this.tiempo_cambio_efecto_cuentakilometros = 0;
             }
             float oscilacion = (UnityEngine.Mathf.Sin((UnityEngine.Time.time * frecuencia)) * this.rango);
             v += oscilacion;
@@ -262,7 +262,7 @@ public class GUICarrera : UnityEngine.MonoBehaviour
     {
         int posicion;
         string texto_paradas = null;
-        for (int indice = 0; indice < ((int)20); indice = indice + 1)
+        for (int indice = 0; indice < 20; indice = indice + 1)
         {
             posicion = this.array_script_coches[indice].GetPosicion();
             if (this.array_script_coches[indice].GetNumeroParadas() > 1)
@@ -325,50 +325,50 @@ public class GUICarrera : UnityEngine.MonoBehaviour
     {
         if (this.array_script_neumaticos[indice_coche].GetNeumaticosMontados() == TipoNeumatico.super_blandos)
         {
-            this.array_guitextures_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[0]);
-            this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_desgaste_neumaticos[(100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos()))]);
+            this.array_guitextures_neumaticos[posicion_actual].texture = this.array_texturas_neumaticos[0];
+            this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = this.array_texturas_desgaste_neumaticos[100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos())];
         }
         else
         {
             if (this.array_script_neumaticos[indice_coche].GetNeumaticosMontados() == TipoNeumatico.blandos)
             {
-                this.array_guitextures_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[1]);
-                this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_desgaste_neumaticos[(100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos()))]);
+                this.array_guitextures_neumaticos[posicion_actual].texture = this.array_texturas_neumaticos[1];
+                this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = this.array_texturas_desgaste_neumaticos[100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos())];
             }
             else
             {
                 if (this.array_script_neumaticos[indice_coche].GetNeumaticosMontados() == TipoNeumatico.medios)
                 {
-                    this.array_guitextures_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[2]);
-                    this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_desgaste_neumaticos[(100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos()))]);
+                    this.array_guitextures_neumaticos[posicion_actual].texture = this.array_texturas_neumaticos[2];
+                    this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = this.array_texturas_desgaste_neumaticos[100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos())];
                 }
                 else
                 {
                     if (this.array_script_neumaticos[indice_coche].GetNeumaticosMontados() == TipoNeumatico.duros)
                     {
-                        this.array_guitextures_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[3]);
-                        this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_desgaste_neumaticos[(100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos()))]);
+                        this.array_guitextures_neumaticos[posicion_actual].texture = this.array_texturas_neumaticos[3];
+                        this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = this.array_texturas_desgaste_neumaticos[100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos())];
                     }
                     else
                     {
                         if (this.array_script_neumaticos[indice_coche].GetNeumaticosMontados() == TipoNeumatico.lluvia_intermedios)
                         {
-                            this.array_guitextures_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[4]);
-                            this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_desgaste_neumaticos[(100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos()))]);
+                            this.array_guitextures_neumaticos[posicion_actual].texture = this.array_texturas_neumaticos[4];
+                            this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = this.array_texturas_desgaste_neumaticos[100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos())];
                         }
                         else
                         {
                             if (this.array_script_neumaticos[indice_coche].GetNeumaticosMontados() == TipoNeumatico.lluvia_extrema)
                             {
-                                this.array_guitextures_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[5]);
-                                this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = ((UnityEngine.Texture)this.array_texturas_desgaste_neumaticos[(100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos()))]);
+                                this.array_guitextures_neumaticos[posicion_actual].texture = this.array_texturas_neumaticos[5];
+                                this.array_guitextures_desgaste_neumaticos[posicion_actual].texture = this.array_texturas_desgaste_neumaticos[100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[indice_coche].GetEstadoNeumaticos())];
                             }
                         }
                     }
                 }
             }
         }
-        this.guitexture_desgaste_neumaticos_player.texture = ((UnityEngine.Texture)this.array_texturas_desgaste_neumaticos[(100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[0].GetEstadoNeumaticos()))]);
+        this.guitexture_desgaste_neumaticos_player.texture = this.array_texturas_desgaste_neumaticos[100 - UnityEngine.Mathf.FloorToInt(this.array_script_neumaticos[0].GetEstadoNeumaticos())];
     }
     public virtual void EstablecerHUDConduccionSeleccionada()
     {
@@ -419,42 +419,42 @@ public class GUICarrera : UnityEngine.MonoBehaviour
         if (this.array_script_neumaticos[0].GetNeumaticosMontados() == TipoNeumatico.super_blandos)
         {
             this.texto_neumaticos_seleccionados = TextoJuego.info_neumaticos_super_blandos;
-            this.guitexture_neumatico_hud_superior_player.texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[0]);
+            this.guitexture_neumatico_hud_superior_player.texture = this.array_texturas_neumaticos[0];
         }
         else
         {
             if (this.array_script_neumaticos[0].GetNeumaticosMontados() == TipoNeumatico.blandos)
             {
                 this.texto_neumaticos_seleccionados = TextoJuego.info_neumaticos_blandos;
-                this.guitexture_neumatico_hud_superior_player.texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[1]);
+                this.guitexture_neumatico_hud_superior_player.texture = this.array_texturas_neumaticos[1];
             }
             else
             {
                 if (this.array_script_neumaticos[0].GetNeumaticosMontados() == TipoNeumatico.medios)
                 {
                     this.texto_neumaticos_seleccionados = TextoJuego.info_neumaticos_medios;
-                    this.guitexture_neumatico_hud_superior_player.texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[2]);
+                    this.guitexture_neumatico_hud_superior_player.texture = this.array_texturas_neumaticos[2];
                 }
                 else
                 {
                     if (this.array_script_neumaticos[0].GetNeumaticosMontados() == TipoNeumatico.duros)
                     {
                         this.texto_neumaticos_seleccionados = TextoJuego.info_neumaticos_duros;
-                        this.guitexture_neumatico_hud_superior_player.texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[3]);
+                        this.guitexture_neumatico_hud_superior_player.texture = this.array_texturas_neumaticos[3];
                     }
                     else
                     {
                         if (this.array_script_neumaticos[0].GetNeumaticosMontados() == TipoNeumatico.lluvia_intermedios)
                         {
                             this.texto_neumaticos_seleccionados = TextoJuego.info_neumaticos_lluvia_intermedios;
-                            this.guitexture_neumatico_hud_superior_player.texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[4]);
+                            this.guitexture_neumatico_hud_superior_player.texture = this.array_texturas_neumaticos[4];
                         }
                         else
                         {
                             if (this.array_script_neumaticos[0].GetNeumaticosMontados() == TipoNeumatico.lluvia_extrema)
                             {
                                 this.texto_neumaticos_seleccionados = TextoJuego.info_neumaticos_lluvia_extrema;
-                                this.guitexture_neumatico_hud_superior_player.texture = ((UnityEngine.Texture)this.array_texturas_neumaticos[5]);
+                                this.guitexture_neumatico_hud_superior_player.texture = this.array_texturas_neumaticos[5];
                             }
                         }
                     }
@@ -468,8 +468,8 @@ public class GUICarrera : UnityEngine.MonoBehaviour
         float minutos;
         if (clima == Clima.lluvioso && !lloviendo && !lluvia_finalizada)
         {
-            this.hud_tiempo_actual.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[1]);
-            this.hud_tiempo_previsto.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[2]);
+            this.hud_tiempo_actual.texture = this.array_texturas_tiempo_meteorologico[1];
+            this.hud_tiempo_previsto.texture = this.array_texturas_tiempo_meteorologico[2];
             minutos = (tiempo_inicio / 60 * 5);
             minutos = UnityEngine.Mathf.FloorToInt(minutos);
             this.texto_tiempo_previsto.text = TextoJuego.en + " " + minutos + " min";
@@ -478,8 +478,8 @@ public class GUICarrera : UnityEngine.MonoBehaviour
         {
             if (clima == Clima.lluvioso && lloviendo)
             {
-                this.hud_tiempo_actual.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[2]);
-                this.hud_tiempo_previsto.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[1]);
+                this.hud_tiempo_actual.texture = this.array_texturas_tiempo_meteorologico[2];
+                this.hud_tiempo_previsto.texture = this.array_texturas_tiempo_meteorologico[1];
                 minutos = (duracion / 60 * 5);
                 minutos = UnityEngine.Mathf.FloorToInt(minutos);
                 this.texto_tiempo_previsto.text = TextoJuego.en + " " + minutos + " min";
@@ -488,8 +488,8 @@ public class GUICarrera : UnityEngine.MonoBehaviour
             {
                 if (clima == Clima.lluvioso && !lloviendo && lluvia_finalizada)
                 {
-                    this.hud_tiempo_actual.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[1]);
-                    this.hud_tiempo_previsto.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[1]);
+                    this.hud_tiempo_actual.texture = this.array_texturas_tiempo_meteorologico[1];
+                    this.hud_tiempo_previsto.texture = this.array_texturas_tiempo_meteorologico[1];
                     minutos = (duracion_no_lluvia / 60 * 5);
                     minutos = UnityEngine.Mathf.FloorToInt(minutos);
                     this.texto_tiempo_previsto.text = TextoJuego.en + " " + minutos + " min";
@@ -498,8 +498,8 @@ public class GUICarrera : UnityEngine.MonoBehaviour
                 {
                     if (clima == Clima.soleado)
                     {
-                        this.hud_tiempo_actual.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[0]);
-                        this.hud_tiempo_previsto.texture = ((UnityEngine.Texture)this.array_texturas_tiempo_meteorologico[0]);
+                        this.hud_tiempo_actual.texture = this.array_texturas_tiempo_meteorologico[0];
+                        this.hud_tiempo_previsto.texture = this.array_texturas_tiempo_meteorologico[0];
                         minutos = (duracion_no_lluvia / 60 * 5);
                         minutos = UnityEngine.Mathf.FloorToInt(minutos);
                         this.texto_tiempo_previsto.text = TextoJuego.en + " " + minutos + " min";
@@ -512,11 +512,11 @@ public class GUICarrera : UnityEngine.MonoBehaviour
     {
         if (pista_seca)
         {
-            this.hud_estado_pista.texture = ((UnityEngine.Texture)this.textura_pista_seca);
+            this.hud_estado_pista.texture = this.textura_pista_seca;
         }
         else
         {
-            this.hud_estado_pista.texture = ((UnityEngine.Texture)this.textura_pista_mojada);
+            this.hud_estado_pista.texture = this.textura_pista_mojada;
         }
     }
     public virtual void ActualizarHUDTemperaturaPista(int temperatura_pista)
