@@ -56,29 +56,25 @@ public class PosicionadorPanelCarrouselAvancesTecnologicos : MonoBehaviour
 
 	public virtual void Awake()
 	{
-		matriz_posiciones_finales_x = (float[,])Array.CreateInstance(typeof(float), new int[2]
-		{
-			16,
-			3
-		});
+		matriz_posiciones_finales_x = new float[16, 3];
 		for (int i = 0; i < 3; i++)
 		{
-			matriz_posiciones_finales_x[0, i] = fondo_panel.guiTexture.pixelInset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[1, i] = fondo_boton_contratar.guiTexture.pixelInset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[2, i] = fondo_precio.guiTexture.pixelInset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[3, i] = fondo_mejora_0.guiTexture.pixelInset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[4, i] = fondo_mejora_1.guiTexture.pixelInset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[5, i] = icono_tipo_avance.guiTexture.pixelInset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[6, i] = icono_mejora_0.guiTexture.pixelInset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[7, i] = icono_mejora_1.guiTexture.pixelInset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[8, i] = icono_mejora_completada.guiTexture.pixelInset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[9, i] = texto_boton_contratar.guiText.pixelOffset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[10, i] = texto_boton_precio.guiText.pixelOffset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[11, i] = texto_titulo_avance.guiText.pixelOffset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[12, i] = texto_mejora_0.guiText.pixelOffset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[13, i] = texto_mejora_1.guiText.pixelOffset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[14, i] = texto_mejora_completada.guiText.pixelOffset.x - (float)(Screen.width * i);
-			matriz_posiciones_finales_x[15, i] = texto_boton_coste_i_mas_d.guiText.pixelOffset.x - (float)(Screen.width * i);
+			matriz_posiciones_finales_x[0, i] = fondo_panel.guiTexture.pixelInset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[1, i] = fondo_boton_contratar.guiTexture.pixelInset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[2, i] = fondo_precio.guiTexture.pixelInset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[3, i] = fondo_mejora_0.guiTexture.pixelInset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[4, i] = fondo_mejora_1.guiTexture.pixelInset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[5, i] = icono_tipo_avance.guiTexture.pixelInset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[6, i] = icono_mejora_0.guiTexture.pixelInset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[7, i] = icono_mejora_1.guiTexture.pixelInset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[8, i] = icono_mejora_completada.guiTexture.pixelInset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[9, i] = texto_boton_contratar.guiText.pixelOffset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[10, i] = texto_boton_precio.guiText.pixelOffset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[11, i] = texto_titulo_avance.guiText.pixelOffset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[12, i] = texto_mejora_0.guiText.pixelOffset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[13, i] = texto_mejora_1.guiText.pixelOffset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[14, i] = texto_mejora_completada.guiText.pixelOffset.x - (Screen.width * i);
+			matriz_posiciones_finales_x[15, i] = texto_boton_coste_i_mas_d.guiText.pixelOffset.x - (Screen.width * i);
 		}
 		PosicionarElementosEjeY();
 	}
@@ -132,67 +128,67 @@ public class PosicionadorPanelCarrouselAvancesTecnologicos : MonoBehaviour
 
 	public virtual void PosicionarElementosEjeX()
 	{
-		float x = Mathf.Lerp(fondo_panel.guiTexture.pixelInset.x, matriz_posiciones_finales_x[0, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		float x = Mathf.Lerp(fondo_panel.guiTexture.pixelInset.x, matriz_posiciones_finales_x[0, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		Rect pixelInset = fondo_panel.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_panel.guiTexture.pixelInset = pixelInset;
-		x = Mathf.Lerp(fondo_boton_contratar.guiTexture.pixelInset.x, matriz_posiciones_finales_x[1, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(fondo_boton_contratar.guiTexture.pixelInset.x, matriz_posiciones_finales_x[1, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelInset = fondo_boton_contratar.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_boton_contratar.guiTexture.pixelInset = pixelInset;
-		x = Mathf.Lerp(fondo_precio.guiTexture.pixelInset.x, matriz_posiciones_finales_x[2, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(fondo_precio.guiTexture.pixelInset.x, matriz_posiciones_finales_x[2, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelInset = fondo_precio.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_precio.guiTexture.pixelInset = pixelInset;
-		x = Mathf.Lerp(fondo_mejora_0.guiTexture.pixelInset.x, matriz_posiciones_finales_x[3, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(fondo_mejora_0.guiTexture.pixelInset.x, matriz_posiciones_finales_x[3, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelInset = fondo_mejora_0.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_mejora_0.guiTexture.pixelInset = pixelInset;
-		x = Mathf.Lerp(fondo_mejora_1.guiTexture.pixelInset.x, matriz_posiciones_finales_x[4, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(fondo_mejora_1.guiTexture.pixelInset.x, matriz_posiciones_finales_x[4, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelInset = fondo_mejora_1.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_mejora_1.guiTexture.pixelInset = pixelInset;
-		x = Mathf.Lerp(icono_tipo_avance.guiTexture.pixelInset.x, matriz_posiciones_finales_x[5, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(icono_tipo_avance.guiTexture.pixelInset.x, matriz_posiciones_finales_x[5, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelInset = icono_tipo_avance.guiTexture.pixelInset;
 		pixelInset.x = x;
 		icono_tipo_avance.guiTexture.pixelInset = pixelInset;
-		x = Mathf.Lerp(icono_mejora_0.guiTexture.pixelInset.x, matriz_posiciones_finales_x[6, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(icono_mejora_0.guiTexture.pixelInset.x, matriz_posiciones_finales_x[6, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelInset = icono_mejora_0.guiTexture.pixelInset;
 		pixelInset.x = x;
 		icono_mejora_0.guiTexture.pixelInset = pixelInset;
-		x = Mathf.Lerp(icono_mejora_1.guiTexture.pixelInset.x, matriz_posiciones_finales_x[7, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(icono_mejora_1.guiTexture.pixelInset.x, matriz_posiciones_finales_x[7, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelInset = icono_mejora_1.guiTexture.pixelInset;
 		pixelInset.x = x;
 		icono_mejora_1.guiTexture.pixelInset = pixelInset;
-		x = Mathf.Lerp(icono_mejora_completada.guiTexture.pixelInset.x, matriz_posiciones_finales_x[8, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(icono_mejora_completada.guiTexture.pixelInset.x, matriz_posiciones_finales_x[8, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelInset = icono_mejora_completada.guiTexture.pixelInset;
 		pixelInset.x = x;
 		icono_mejora_completada.guiTexture.pixelInset = pixelInset;
-		x = Mathf.Lerp(texto_boton_contratar.guiText.pixelOffset.x, matriz_posiciones_finales_x[9, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(texto_boton_contratar.guiText.pixelOffset.x, matriz_posiciones_finales_x[9, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		Vector2 pixelOffset = texto_boton_contratar.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_boton_contratar.guiText.pixelOffset = pixelOffset;
-		x = Mathf.Lerp(texto_boton_precio.guiText.pixelOffset.x, matriz_posiciones_finales_x[10, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(texto_boton_precio.guiText.pixelOffset.x, matriz_posiciones_finales_x[10, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelOffset = texto_boton_precio.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_boton_precio.guiText.pixelOffset = pixelOffset;
-		x = Mathf.Lerp(texto_titulo_avance.guiText.pixelOffset.x, matriz_posiciones_finales_x[11, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(texto_titulo_avance.guiText.pixelOffset.x, matriz_posiciones_finales_x[11, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelOffset = texto_titulo_avance.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_titulo_avance.guiText.pixelOffset = pixelOffset;
-		x = Mathf.Lerp(texto_mejora_0.guiText.pixelOffset.x, matriz_posiciones_finales_x[12, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(texto_mejora_0.guiText.pixelOffset.x, matriz_posiciones_finales_x[12, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelOffset = texto_mejora_0.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_mejora_0.guiText.pixelOffset = pixelOffset;
-		x = Mathf.Lerp(texto_mejora_1.guiText.pixelOffset.x, matriz_posiciones_finales_x[13, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(texto_mejora_1.guiText.pixelOffset.x, matriz_posiciones_finales_x[13, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelOffset = texto_mejora_1.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_mejora_1.guiText.pixelOffset = pixelOffset;
-		x = Mathf.Lerp(texto_mejora_completada.guiText.pixelOffset.x, matriz_posiciones_finales_x[14, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(texto_mejora_completada.guiText.pixelOffset.x, matriz_posiciones_finales_x[14, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelOffset = texto_mejora_completada.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_mejora_completada.guiText.pixelOffset = pixelOffset;
-		x = Mathf.Lerp(texto_boton_coste_i_mas_d.guiText.pixelOffset.x, matriz_posiciones_finales_x[15, contador] + (float)(Screen.width * grupo_panel), smooth * Time.deltaTime);
+		x = Mathf.Lerp(texto_boton_coste_i_mas_d.guiText.pixelOffset.x, matriz_posiciones_finales_x[15, contador] + (Screen.width * grupo_panel), smooth * Time.deltaTime);
 		pixelOffset = texto_boton_coste_i_mas_d.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_boton_coste_i_mas_d.guiText.pixelOffset = pixelOffset;
@@ -200,67 +196,67 @@ public class PosicionadorPanelCarrouselAvancesTecnologicos : MonoBehaviour
 
 	public virtual void PosicionInicial_X_Grupo_2_y_3()
 	{
-		float x = fondo_panel.guiTexture.pixelInset.x + (float)(Screen.width * grupo_panel);
+		float x = fondo_panel.guiTexture.pixelInset.x + (Screen.width * grupo_panel);
 		Rect pixelInset = fondo_panel.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_panel.guiTexture.pixelInset = pixelInset;
-		x = fondo_boton_contratar.guiTexture.pixelInset.x + (float)(Screen.width * grupo_panel);
+		x = fondo_boton_contratar.guiTexture.pixelInset.x + (Screen.width * grupo_panel);
 		pixelInset = fondo_boton_contratar.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_boton_contratar.guiTexture.pixelInset = pixelInset;
-		x = fondo_precio.guiTexture.pixelInset.x + (float)(Screen.width * grupo_panel);
+		x = fondo_precio.guiTexture.pixelInset.x + (Screen.width * grupo_panel);
 		pixelInset = fondo_precio.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_precio.guiTexture.pixelInset = pixelInset;
-		x = fondo_mejora_0.guiTexture.pixelInset.x + (float)(Screen.width * grupo_panel);
+		x = fondo_mejora_0.guiTexture.pixelInset.x + (Screen.width * grupo_panel);
 		pixelInset = fondo_mejora_0.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_mejora_0.guiTexture.pixelInset = pixelInset;
-		x = fondo_mejora_1.guiTexture.pixelInset.x + (float)(Screen.width * grupo_panel);
+		x = fondo_mejora_1.guiTexture.pixelInset.x + (Screen.width * grupo_panel);
 		pixelInset = fondo_mejora_1.guiTexture.pixelInset;
 		pixelInset.x = x;
 		fondo_mejora_1.guiTexture.pixelInset = pixelInset;
-		x = icono_tipo_avance.guiTexture.pixelInset.x + (float)(Screen.width * grupo_panel);
+		x = icono_tipo_avance.guiTexture.pixelInset.x + (Screen.width * grupo_panel);
 		pixelInset = icono_tipo_avance.guiTexture.pixelInset;
 		pixelInset.x = x;
 		icono_tipo_avance.guiTexture.pixelInset = pixelInset;
-		x = icono_mejora_0.guiTexture.pixelInset.x + (float)(Screen.width * grupo_panel);
+		x = icono_mejora_0.guiTexture.pixelInset.x + (Screen.width * grupo_panel);
 		pixelInset = icono_mejora_0.guiTexture.pixelInset;
 		pixelInset.x = x;
 		icono_mejora_0.guiTexture.pixelInset = pixelInset;
-		x = icono_mejora_1.guiTexture.pixelInset.x + (float)(Screen.width * grupo_panel);
+		x = icono_mejora_1.guiTexture.pixelInset.x + (Screen.width * grupo_panel);
 		pixelInset = icono_mejora_1.guiTexture.pixelInset;
 		pixelInset.x = x;
 		icono_mejora_1.guiTexture.pixelInset = pixelInset;
-		x = icono_mejora_completada.guiTexture.pixelInset.x + (float)(Screen.width * grupo_panel);
+		x = icono_mejora_completada.guiTexture.pixelInset.x + (Screen.width * grupo_panel);
 		pixelInset = icono_mejora_completada.guiTexture.pixelInset;
 		pixelInset.x = x;
 		icono_mejora_completada.guiTexture.pixelInset = pixelInset;
-		x = texto_boton_contratar.guiText.pixelOffset.x + (float)(Screen.width * grupo_panel);
+		x = texto_boton_contratar.guiText.pixelOffset.x + (Screen.width * grupo_panel);
 		Vector2 pixelOffset = texto_boton_contratar.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_boton_contratar.guiText.pixelOffset = pixelOffset;
-		x = texto_boton_precio.guiText.pixelOffset.x + (float)(Screen.width * grupo_panel);
+		x = texto_boton_precio.guiText.pixelOffset.x + (Screen.width * grupo_panel);
 		pixelOffset = texto_boton_precio.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_boton_precio.guiText.pixelOffset = pixelOffset;
-		x = texto_titulo_avance.guiText.pixelOffset.x + (float)(Screen.width * grupo_panel);
+		x = texto_titulo_avance.guiText.pixelOffset.x + (Screen.width * grupo_panel);
 		pixelOffset = texto_titulo_avance.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_titulo_avance.guiText.pixelOffset = pixelOffset;
-		x = texto_mejora_0.guiText.pixelOffset.x + (float)(Screen.width * grupo_panel);
+		x = texto_mejora_0.guiText.pixelOffset.x + (Screen.width * grupo_panel);
 		pixelOffset = texto_mejora_0.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_mejora_0.guiText.pixelOffset = pixelOffset;
-		x = texto_mejora_1.guiText.pixelOffset.x + (float)(Screen.width * grupo_panel);
+		x = texto_mejora_1.guiText.pixelOffset.x + (Screen.width * grupo_panel);
 		pixelOffset = texto_mejora_1.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_mejora_1.guiText.pixelOffset = pixelOffset;
-		x = texto_mejora_completada.guiText.pixelOffset.x + (float)(Screen.width * grupo_panel);
+		x = texto_mejora_completada.guiText.pixelOffset.x + (Screen.width * grupo_panel);
 		pixelOffset = texto_mejora_completada.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_mejora_completada.guiText.pixelOffset = pixelOffset;
-		x = texto_boton_coste_i_mas_d.guiText.pixelOffset.x + (float)(Screen.width * grupo_panel);
+		x = texto_boton_coste_i_mas_d.guiText.pixelOffset.x + (Screen.width * grupo_panel);
 		pixelOffset = texto_boton_coste_i_mas_d.guiText.pixelOffset;
 		pixelOffset.x = x;
 		texto_boton_coste_i_mas_d.guiText.pixelOffset = pixelOffset;
@@ -268,7 +264,7 @@ public class PosicionadorPanelCarrouselAvancesTecnologicos : MonoBehaviour
 
 	public virtual void MejorarRendimiento()
 	{
-		if (fondo_panel.guiTexture.pixelInset.x > (float)Screen.width || !(fondo_panel.guiTexture.pixelInset.x >= 0f - fondo_panel.guiTexture.pixelInset.width))
+		if (fondo_panel.guiTexture.pixelInset.x > Screen.width || !(fondo_panel.guiTexture.pixelInset.x >= 0f - fondo_panel.guiTexture.pixelInset.width))
 		{
 			fondo_panel.guiTexture.enabled = false;
 			fondo_boton_contratar.guiTexture.enabled = false;

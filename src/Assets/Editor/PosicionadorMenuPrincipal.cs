@@ -16,7 +16,7 @@ public class PosicionadorMenuPrincipal : MonoBehaviour
 	public virtual void Awake()
 	{
 		this.separacion = Screen.height * 0.005f;
-		float y = Screen.height - (this.fondo_botones_izquierda[0].guiTexture.pixelInset.height + this.separacion) * (float)9;
+		float y = Screen.height - (this.fondo_botones_izquierda[0].guiTexture.pixelInset.height + this.separacion) * 9;
 		Rect pixelInset;
 		pixelInset = this.fondo_botones_izquierda[0].guiTexture.pixelInset; pixelInset.y = y;
 		this.fondo_botones_izquierda[0].guiTexture.pixelInset = pixelInset;

@@ -7,12 +7,12 @@ public class IndicadorCheckPoint : MonoBehaviour
 {
     public virtual void OnDrawGizmos()
     {
-        Gizmos.DrawIcon(new Vector3(((Component)this).transform.position.x, 50f, ((Component)this).transform.position.z), "icono_checkpoint.png", false);
+        Gizmos.DrawIcon(new Vector3(this.transform.position.x, 50f, this.transform.position.z), "icono_checkpoint.png", false);
     }
 
     public virtual void OnDrawGizmosSelected()
     {
-        Gizmos.DrawIcon(new Vector3(((Component)this).transform.position.x, 50f, ((Component)this).transform.position.z), "icono_checkpoint.png", false);
+        Gizmos.DrawIcon(new Vector3(this.transform.position.x, 50f, this.transform.position.z), "icono_checkpoint.png", false);
     }
 
     

@@ -25,9 +25,9 @@ public class IndicadorProgresoCambioRuedas : MonoBehaviour
 
     public virtual void Start()
     {
-        this.array_coches_carrera = (GameObject[])(object)((new UnityScript.Lang.Array(20))).ToBuiltin(typeof(GameObject));
+        this.array_coches_carrera = (GameObject[])new UnityScript.Lang.Array(20).ToBuiltin(typeof(GameObject));
         this.array_coches_carrera = this.script_instanciador_players.GetPlayers();
-        this.script_coche_player = (Coche)(object)this.array_coches_carrera[0].GetComponent(typeof(Coche));
+        this.script_coche_player = (Coche)this.array_coches_carrera[0].GetComponent(typeof(Coche));
         this.tiempo_parada = this.script_coche_player.GetTiempoParada();
         this.velocidad_progreso = 100 / this.tiempo_parada;
     }
@@ -47,7 +47,7 @@ public class IndicadorProgresoCambioRuedas : MonoBehaviour
             this.progreso = this.progreso + (Time.deltaTime * this.velocidad_progreso);
             if (!(this.progreso > 101))
             {
-                this.guitexture_progreso.texture = (Texture)this.array_texturas_progreso[100 - Mathf.FloorToInt(this.progreso)];
+                this.guitexture_progreso.texture = this.array_texturas_progreso[100 - Mathf.FloorToInt(this.progreso)];
             }
             else
             {
@@ -63,7 +63,7 @@ public class IndicadorProgresoCambioRuedas : MonoBehaviour
     public virtual IEnumerator DesactivarHUDProgreso()
     {
         yield return new WaitForSeconds(1.5f);
-        ((Component)this).gameObject.SetActive(false);
+        this.gameObject.SetActive(false);
     }
 
     

@@ -15,12 +15,12 @@ public class LineaEntreObjetoYHUD : MonoBehaviour
     public virtual void LateUpdate()
     {
         Vector3 pantalla = Camera.main.WorldToScreenPoint(this.objetivo_3D.transform.position);
-        GUITexture linea = ((Component)this).guiTexture;
+        GUITexture linea = this.guiTexture;
         Rect inset = linea.pixelInset;
         inset.x = pantalla.x;
         inset.y = pantalla.y;
         linea.pixelInset = inset;
-        Rect hud = ((Component)this.objetivo_hud).guiTexture.pixelInset;
+        Rect hud = this.objetivo_hud.guiTexture.pixelInset;
         inset.width = hud.x - inset.x;
         inset.height = hud.y - inset.y;
         linea.pixelInset = inset;

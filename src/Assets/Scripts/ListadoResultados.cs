@@ -16,10 +16,10 @@ public class ListadoResultados : MonoBehaviour {
     {
         this.boton_informacion.SetActive(false);
         int i = 0;
-        while (i < ((System.Array)this.array_lista_elementos).Length)
+        while (i < this.array_lista_elementos.Length)
         {
             yield return new WaitForSeconds(this.retardo);
-            ((Component)this.array_lista_elementos[i]).gameObject.SetActive(true);
+            this.array_lista_elementos[i].gameObject.SetActive(true);
             i++;
         }
         this.script_hud_dinero.ActualizarHUDDinero(true);

@@ -23,10 +23,10 @@ public class PosicionadorSmoothGUITexture : MonoBehaviour
         if (this.aparecer_texto_despues_movimiento)
         {
             int i = 0;
-            for (; i < ((System.Array)this.textos).Length; i++) this.textos[i].SetActive(false);
+            for (; i < this.textos.Length; i++) this.textos[i].SetActive(false);
         }
         yield return new WaitForSeconds(0.3f);
-        if (this.activar_sonido_movimiento_individual) this.sonido_desplazamiento_botones.PlayOneShot(this.sonido_desplazamiento_botones.clip, (float)1);
+        if (this.activar_sonido_movimiento_individual) this.sonido_desplazamiento_botones.PlayOneShot(this.sonido_desplazamiento_botones.clip, 1);
         this.posicionar_guitexture = true;
         if (this.aparecer_texto_despues_movimiento) this.StartCoroutine_Auto(this.AparecerTexto());
     }
@@ -34,14 +34,14 @@ public class PosicionadorSmoothGUITexture : MonoBehaviour
     public virtual IEnumerator AparecerTexto()
     {
         yield return new WaitForSeconds(1.2f);
-        for (int i = 0; i < ((System.Array)this.textos).Length; i++) this.textos[i].SetActive(true);
+        for (int i = 0; i < this.textos.Length; i++) this.textos[i].SetActive(true);
     }
 
     public virtual void CalcularDiferenciaEscala()
     {
-        if (((Component)this).guiTexture.pixelInset.width != ((Component)this.objetivo_guitexture_smooth).guiTexture.pixelInset.width)
+        if (this.guiTexture.pixelInset.width != this.objetivo_guitexture_smooth.guiTexture.pixelInset.width)
         {
-            this.diferencia = ((Component)this).guiTexture.pixelInset.width - ((Component)this.objetivo_guitexture_smooth).guiTexture.pixelInset.width;
+            this.diferencia = this.guiTexture.pixelInset.width - this.objetivo_guitexture_smooth.guiTexture.pixelInset.width;
             this.diferencia = (this.diferencia * 0.5f);
         }
         else this.diferencia = 0;
@@ -49,11 +49,11 @@ public class PosicionadorSmoothGUITexture : MonoBehaviour
 
     public virtual void Update()
     {
-        GUITexture propia = ((Component)this).guiTexture;
-        if (this.posicionar_guitexture && ((Component)propia).gameObject.activeInHierarchy)
+        GUITexture propia = this.guiTexture;
+        if (this.posicionar_guitexture && propia.gameObject.activeInHierarchy)
         {
             Rect actual = propia.pixelInset;
-            Rect destino = ((Component)this.objetivo_guitexture_smooth).guiTexture.pixelInset;
+            Rect destino = this.objetivo_guitexture_smooth.guiTexture.pixelInset;
             this.vector_objetivo = Vector2.Lerp(new Vector2(actual.x, actual.y), new Vector2(destino.x - this.diferencia, destino.y - this.diferencia), this.smooth * Time.deltaTime);
             actual.x = this.vector_objetivo.x;
             actual.y = this.vector_objetivo.y;

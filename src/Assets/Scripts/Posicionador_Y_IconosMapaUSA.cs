@@ -9,7 +9,7 @@ public class Posicionador_Y_IconosMapaUSA : MonoBehaviour
     public GUITexture[] array_iconos_mapa;
     public virtual void Start()
     {
-        float separacion = ((Component)this.array_iconos_mapa[0]).guiTexture.pixelInset.width * 1.1f;
+        float separacion = this.array_iconos_mapa[0].guiTexture.pixelInset.width * 1.1f;
         float centro = Screen.height * 0.5f;
         this.ColocarIcono(0, centro);
         this.ColocarIcono(1, centro - separacion);
@@ -31,7 +31,7 @@ public class Posicionador_Y_IconosMapaUSA : MonoBehaviour
 
     private void ColocarIcono(int indice, float y)
     {
-        GUITexture icono = ((Component)this.array_iconos_mapa[indice]).guiTexture;
+        GUITexture icono = this.array_iconos_mapa[indice].guiTexture;
         Rect inset = icono.pixelInset;
         inset.y = y;
         icono.pixelInset = inset;
