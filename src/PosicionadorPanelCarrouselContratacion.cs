@@ -54,40 +54,36 @@ public class PosicionadorPanelCarrouselContratacion : UnityEngine.MonoBehaviour
 
 	public PosicionadorPanelCarrouselContratacion() 
 	{
-        this.smooth = 0f;
 		this.smooth = 2;
 	}
 	public virtual void  SetContador( int  c ) 
 	{
-        this.contador = 0;
 		this.contador = c;
 	}
 	public virtual void  Awake() 
 	{
-        this.matriz_posiciones_finales_x = null;
-		this.matriz_posiciones_finales_x = (float[,])System.Array.CreateInstance( typeof( float ), new int[]{19, 3});
-		int i = default( int );
-		for (i = 0; (i < 3); i++)
+		this.matriz_posiciones_finales_x = new float[19, 3];
+		for (int i = 0; i < 3; i++)
 		{
-			this.matriz_posiciones_finales_x[0, i] = ((float)((this.fondo_panel.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[1, i] = ((float)((this.fondo_boton_contratar.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[2, i] = ((float)((this.fondo_precio.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[3, i] = ((float)((this.texto_boton_contratar.guiText.pixelOffset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[4, i] = ((float)((this.texto_boton_precio.guiText.pixelOffset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[5, i] = ((float)((this.texto_nombre.guiText.pixelOffset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[6, i] = ((float)((this.icono_cara.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[7, i] = ((float)((this.fondo_barra_habilidad_0.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[8, i] = ((float)((this.fondo_barra_habilidad_1.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[9, i] = ((float)((this.fondo_barra_habilidad_2.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[10, i] = ((float)((this.barra_habilidad_0.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[11, i] = ((float)((this.barra_habilidad_1.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[12, i] = ((float)((this.barra_habilidad_2.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[13, i] = ((float)((this.texto_habilidad_0.guiText.pixelOffset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[14, i] = ((float)((this.texto_habilidad_1.guiText.pixelOffset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[15, i] = ((float)((this.texto_habilidad_2.guiText.pixelOffset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[16, i] = ((float)((this.texto_valor_habilidad_0.guiText.pixelOffset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[17, i] = ((float)((this.texto_valor_habilidad_1.guiText.pixelOffset.x - (UnityEngine.Screen.width * i))));
-			this.matriz_posiciones_finales_x[18, i] = ((float)((this.texto_valor_habilidad_2.guiText.pixelOffset.x - (UnityEngine.Screen.width * i))));
+			this.matriz_posiciones_finales_x[0, i] = this.fondo_panel.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[1, i] = this.fondo_boton_contratar.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[2, i] = this.fondo_precio.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[3, i] = this.texto_boton_contratar.guiText.pixelOffset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[4, i] = this.texto_boton_precio.guiText.pixelOffset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[5, i] = this.texto_nombre.guiText.pixelOffset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[6, i] = this.icono_cara.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[7, i] = this.fondo_barra_habilidad_0.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[8, i] = this.fondo_barra_habilidad_1.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[9, i] = this.fondo_barra_habilidad_2.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[10, i] = this.barra_habilidad_0.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[11, i] = this.barra_habilidad_1.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[12, i] = this.barra_habilidad_2.guiTexture.pixelInset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[13, i] = this.texto_habilidad_0.guiText.pixelOffset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[14, i] = this.texto_habilidad_1.guiText.pixelOffset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[15, i] = this.texto_habilidad_2.guiText.pixelOffset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[16, i] = this.texto_valor_habilidad_0.guiText.pixelOffset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[17, i] = this.texto_valor_habilidad_1.guiText.pixelOffset.x - (UnityEngine.Screen.width * i);
+			this.matriz_posiciones_finales_x[18, i] = this.texto_valor_habilidad_2.guiText.pixelOffset.x - (UnityEngine.Screen.width * i);
 		}
 		this.PosicionarElementosEjeY();
 	}
@@ -102,170 +98,96 @@ public class PosicionadorPanelCarrouselContratacion : UnityEngine.MonoBehaviour
 	}
 	public virtual void  PosicionarElementosEjeY() 
 	{
-		float y_fondo_panel = default( float 
-			);
 		UnityEngine.Rect rec_fondo_boton_contratar = default( UnityEngine.Rect 
-			);
-		float y_fondo_boton_contratar = default( float 
 			);
 		UnityEngine.Rect rec_fondo_precio = default( UnityEngine.Rect 
 			);
-		float y_fondo_precio = default( float 
-			);
-		float y_texto_boton_contratar = default( float 
-			);
 		UnityEngine.Vector2 vec2_texto_boton_contratar = default( UnityEngine.Vector2 
-			);
-		float y_texto_boton_precio = default( float 
 			);
 		UnityEngine.Vector2 vec2_texto_boton_precio = default( UnityEngine.Vector2 
 			);
-		float y_texto_nombre = default( float 
-			);
 		UnityEngine.Vector2 vec2_texto_nombre = default( UnityEngine.Vector2 
-			);
-		float y_icono_cara = default( float 
 			);
 		UnityEngine.Rect rec_icono_cara = default( UnityEngine.Rect 
 			);
-		float y_fondo_barra_habilidad_0 = default( float 
-			);
 		UnityEngine.Rect rec_fondo_barra_habilidad_0 = default( UnityEngine.Rect 
-			);
-		float y_fondo_barra_habilidad_1 = default( float 
 			);
 		UnityEngine.Rect rec_fondo_barra_habilidad_1 = default( UnityEngine.Rect 
 			);
-		float y_fondo_barra_habilidad_2 = default( float 
-			);
 		UnityEngine.Rect rec_fondo_barra_habilidad_2 = default( UnityEngine.Rect 
-			);
-		float y_barra_habilidad_0 = default( float 
 			);
 		UnityEngine.Rect rec_barra_habilidad_0 = default( UnityEngine.Rect 
 			);
-		float y_barra_habilidad_1 = default( float 
-			);
 		UnityEngine.Rect rec_barra_habilidad_1 = default( UnityEngine.Rect 
-			);
-		float y_barra_habilidad_2 = default( float 
 			);
 		UnityEngine.Rect rec_barra_habilidad_2 = default( UnityEngine.Rect 
 			);
-		float y_texto_habilidad_0 = default( float 
-			);
 		UnityEngine.Vector2 vec2_texto_habilidad_0 = default( UnityEngine.Vector2 
-			);
-		float y_texto_habilidad_1 = default( float 
 			);
 		UnityEngine.Vector2 vec2_texto_habilidad_1 = default( UnityEngine.Vector2 
 			);
-		float y_texto_habilidad_2 = default( float 
-			);
 		UnityEngine.Vector2 vec2_texto_habilidad_2 = default( UnityEngine.Vector2 
-			);
-		float y_texto_valor_habilidad_0 = default( float 
 			);
 		UnityEngine.Vector2 vec2_texto_valor_habilidad_0 = default( UnityEngine.Vector2 
 			);
-		float y_texto_valor_habilidad_1 = default( float 
-			);
 		UnityEngine.Vector2 vec2_texto_valor_habilidad_1 = default( UnityEngine.Vector2 
-			);
-		float y_texto_valor_habilidad_2 = default( float 
 			);
 		UnityEngine.Vector2 vec2_texto_valor_habilidad_2 = default( UnityEngine.Vector2 
 			);
-		y_fondo_panel = ((float)(this.fondo_panel.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.05f)));
 		rec_fondo_boton_contratar = this.fondo_boton_contratar.guiTexture.pixelInset;
-		rec_fondo_boton_contratar.y = ((float)(y_fondo_boton_contratar = y_fondo_panel))
-		;
+		rec_fondo_boton_contratar.y = this.fondo_panel.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.05f);
 		this.fondo_boton_contratar.guiTexture.pixelInset = rec_fondo_boton_contratar
 		;
-		y_fondo_boton_contratar = ((float)(this.fondo_panel.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.05f)));
 		rec_fondo_precio = this.fondo_precio.guiTexture.pixelInset;
-		rec_fondo_precio.y = ((float)(y_fondo_precio = y_fondo_boton_contratar))
-		;
+		rec_fondo_precio.y = this.fondo_panel.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.05f);
 		this.fondo_precio.guiTexture.pixelInset = rec_fondo_precio;
-		y_fondo_precio = ((float)(this.fondo_boton_contratar.guiTexture.pixelInset.y + (this.fondo_boton_contratar.guiTexture.pixelInset.height / 2)));
 		vec2_texto_boton_contratar = this.texto_boton_contratar.guiText.pixelOffset;
-		vec2_texto_boton_contratar.y = ((float)(y_texto_boton_contratar = y_fondo_precio))
-		;
+		vec2_texto_boton_contratar.y = this.fondo_boton_contratar.guiTexture.pixelInset.y + (this.fondo_boton_contratar.guiTexture.pixelInset.height / 2);
 		this.texto_boton_contratar.guiText.pixelOffset = vec2_texto_boton_contratar;
-		y_texto_boton_contratar = ((float)(this.fondo_boton_contratar.guiTexture.pixelInset.y + (this.fondo_boton_contratar.guiTexture.pixelInset.height / 2)));
 		vec2_texto_boton_precio = this.texto_boton_precio.guiText.pixelOffset;
-		vec2_texto_boton_precio.y = ((float)(y_texto_boton_precio = y_texto_boton_contratar))
-		;
+		vec2_texto_boton_precio.y = this.fondo_boton_contratar.guiTexture.pixelInset.y + (this.fondo_boton_contratar.guiTexture.pixelInset.height / 2);
 		this.texto_boton_precio.guiText.pixelOffset = vec2_texto_boton_precio;
-		y_texto_boton_precio = ((float)(this.fondo_boton_contratar.guiTexture.pixelInset.y + (this.fondo_boton_contratar.guiTexture.pixelInset.height * 1.9f)));
 		vec2_texto_nombre = this.texto_nombre.guiText.pixelOffset;
-		vec2_texto_nombre.y = ((float)(y_texto_nombre = y_texto_boton_precio))
-		;
+		vec2_texto_nombre.y = this.fondo_boton_contratar.guiTexture.pixelInset.y + (this.fondo_boton_contratar.guiTexture.pixelInset.height * 1.9f);
 		this.texto_nombre.guiText.pixelOffset = vec2_texto_nombre;
-		y_texto_nombre = ((float)((this.fondo_panel.guiTexture.pixelInset.y + this.fondo_panel.guiTexture.pixelInset.height - this.icono_cara.guiTexture.pixelInset.height) - (this.icono_cara.guiTexture.pixelInset.height * 0.02f)));
 		rec_icono_cara = this.icono_cara.guiTexture.pixelInset;
-		rec_icono_cara.y = ((float)(y_icono_cara = y_texto_nombre))
-		;
+		rec_icono_cara.y = (this.fondo_panel.guiTexture.pixelInset.y + this.fondo_panel.guiTexture.pixelInset.height - this.icono_cara.guiTexture.pixelInset.height) - (this.icono_cara.guiTexture.pixelInset.height * 0.02f);
 		this.icono_cara.guiTexture.pixelInset = rec_icono_cara;
-		y_icono_cara = ((float)(this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 1.25f)));
 		rec_fondo_barra_habilidad_0 = this.fondo_barra_habilidad_0.guiTexture.pixelInset;
-		rec_fondo_barra_habilidad_0.y = ((float)(y_fondo_barra_habilidad_0 = y_icono_cara))
-		;
+		rec_fondo_barra_habilidad_0.y = this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 1.25f);
 		this.fondo_barra_habilidad_0.guiTexture.pixelInset = rec_fondo_barra_habilidad_0;
-		y_fondo_barra_habilidad_0 = ((float)(this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 0.95f)));
 		rec_fondo_barra_habilidad_1 = this.fondo_barra_habilidad_1.guiTexture.pixelInset;
-		rec_fondo_barra_habilidad_1.y = ((float)(y_fondo_barra_habilidad_1 = y_fondo_barra_habilidad_0))
-		;
+		rec_fondo_barra_habilidad_1.y = this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 0.95f);
 		this.fondo_barra_habilidad_1.guiTexture.pixelInset = rec_fondo_barra_habilidad_1;
-		y_fondo_barra_habilidad_1 = ((float)(this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 0.65f)));
 		rec_fondo_barra_habilidad_2 = this.fondo_barra_habilidad_2.guiTexture.pixelInset;
-		rec_fondo_barra_habilidad_2.y = ((float)(y_fondo_barra_habilidad_2 = y_fondo_barra_habilidad_1))
-		;
+		rec_fondo_barra_habilidad_2.y = this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 0.65f);
 		this.fondo_barra_habilidad_2.guiTexture.pixelInset = rec_fondo_barra_habilidad_2;
-		y_fondo_barra_habilidad_2 = ((float)(this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 1.25f)));
 		rec_barra_habilidad_0 = this.barra_habilidad_0.guiTexture.pixelInset;
-		rec_barra_habilidad_0.y = ((float)(y_barra_habilidad_0 = y_fondo_barra_habilidad_2))
-		;
+		rec_barra_habilidad_0.y = this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 1.25f);
 		this.barra_habilidad_0.guiTexture.pixelInset = rec_barra_habilidad_0;
-		y_barra_habilidad_0 = ((float)(this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 0.95f)));
 		rec_barra_habilidad_1 = this.barra_habilidad_1.guiTexture.pixelInset;
-		rec_barra_habilidad_1.y = ((float)(y_barra_habilidad_1 = y_barra_habilidad_0))
-		;
+		rec_barra_habilidad_1.y = this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 0.95f);
 		this.barra_habilidad_1.guiTexture.pixelInset = rec_barra_habilidad_1;
-		y_barra_habilidad_1 = ((float)(this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 0.65f)));
 		rec_barra_habilidad_2 = this.barra_habilidad_2.guiTexture.pixelInset;
-		rec_barra_habilidad_2.y = ((float)(y_barra_habilidad_2 = y_barra_habilidad_1))
-		;
+		rec_barra_habilidad_2.y = this.fondo_panel.guiTexture.pixelInset.y + (this.icono_cara.guiTexture.pixelInset.height * 0.65f);
 		this.barra_habilidad_2.guiTexture.pixelInset = rec_barra_habilidad_2;
-		y_barra_habilidad_2 = ((float)(this.fondo_barra_habilidad_0.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f)));
 		vec2_texto_habilidad_0 = this.texto_habilidad_0.guiText.pixelOffset;
-		vec2_texto_habilidad_0.y = ((float)(y_texto_habilidad_0 = y_barra_habilidad_2))
-		;
+		vec2_texto_habilidad_0.y = this.fondo_barra_habilidad_0.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f);
 		this.texto_habilidad_0.guiText.pixelOffset = vec2_texto_habilidad_0;
-		y_texto_habilidad_0 = ((float)(this.fondo_barra_habilidad_1.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f)));
 		vec2_texto_habilidad_1 = this.texto_habilidad_1.guiText.pixelOffset;
-		vec2_texto_habilidad_1.y = ((float)(y_texto_habilidad_1 = y_texto_habilidad_0))
-		;
+		vec2_texto_habilidad_1.y = this.fondo_barra_habilidad_1.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f);
 		this.texto_habilidad_1.guiText.pixelOffset = vec2_texto_habilidad_1;
-		y_texto_habilidad_1 = ((float)(this.fondo_barra_habilidad_2.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f)));
 		vec2_texto_habilidad_2 = this.texto_habilidad_2.guiText.pixelOffset;
-		vec2_texto_habilidad_2.y = ((float)(y_texto_habilidad_2 = y_texto_habilidad_1))
-		;
+		vec2_texto_habilidad_2.y = this.fondo_barra_habilidad_2.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f);
 		this.texto_habilidad_2.guiText.pixelOffset = vec2_texto_habilidad_2;
-		y_texto_habilidad_2 = ((float)(this.fondo_barra_habilidad_0.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f)));
 		vec2_texto_valor_habilidad_0 = this.texto_valor_habilidad_0.guiText.pixelOffset;
-		vec2_texto_valor_habilidad_0.y = ((float)(y_texto_valor_habilidad_0 = y_texto_habilidad_2))
-		;
+		vec2_texto_valor_habilidad_0.y = this.fondo_barra_habilidad_0.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f);
 		this.texto_valor_habilidad_0.guiText.pixelOffset = vec2_texto_valor_habilidad_0;
-		y_texto_valor_habilidad_0 = ((float)(this.fondo_barra_habilidad_1.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f)));
 		vec2_texto_valor_habilidad_1 = this.texto_valor_habilidad_1.guiText.pixelOffset;
-		vec2_texto_valor_habilidad_1.y = ((float)(y_texto_valor_habilidad_1 = y_texto_valor_habilidad_0))
-		;
+		vec2_texto_valor_habilidad_1.y = this.fondo_barra_habilidad_1.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f);
 		this.texto_valor_habilidad_1.guiText.pixelOffset = vec2_texto_valor_habilidad_1;
-		y_texto_valor_habilidad_1 = ((float)(this.fondo_barra_habilidad_2.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f)));
 		vec2_texto_valor_habilidad_2 = this.texto_valor_habilidad_2.guiText.pixelOffset;
-		vec2_texto_valor_habilidad_2.y = y_texto_valor_habilidad_2 = y_texto_valor_habilidad_1
-			;
+		vec2_texto_valor_habilidad_2.y = this.fondo_barra_habilidad_2.guiTexture.pixelInset.y + (this.fondo_panel.guiTexture.pixelInset.height * 0.12f);
 		this.texto_valor_habilidad_2.guiText.pixelOffset = vec2_texto_valor_habilidad_2;
 	}
 	public virtual void  PosicionarElementosEjeX() 
@@ -521,98 +443,98 @@ public class PosicionadorPanelCarrouselContratacion : UnityEngine.MonoBehaviour
 			);
 		UnityEngine.Vector2 vec2_texto_valor_habilidad_2 = default( UnityEngine.Vector2 
 			);
-		pos_X_fondo_panel_grupo_2 = ((float)(this.fondo_panel.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_fondo_panel_grupo_2 = this.fondo_panel.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_fondo_panel = this.fondo_panel.guiTexture.pixelInset;
 		rec_fondo_panel.x = pos_X_fondo_panel_grupo_2
 		;
 		this.fondo_panel.guiTexture.pixelInset = rec_fondo_panel
 		;
-		pos_X_fondo_boton_contratar_grupo_2 = ((float)(this.fondo_boton_contratar.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_fondo_boton_contratar_grupo_2 = this.fondo_boton_contratar.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_fondo_boton_contratar = this.fondo_boton_contratar.guiTexture.pixelInset;
 		rec_fondo_boton_contratar.x = pos_X_fondo_boton_contratar_grupo_2
 		;
 		this.fondo_boton_contratar.guiTexture.pixelInset = rec_fondo_boton_contratar
 		;
-		pos_X_fondo_precio_grupo_2 = ((float)(this.fondo_precio.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_fondo_precio_grupo_2 = this.fondo_precio.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_fondo_precio = this.fondo_precio.guiTexture.pixelInset;
 		rec_fondo_precio.x = pos_X_fondo_precio_grupo_2
 		;
 		this.fondo_precio.guiTexture.pixelInset = rec_fondo_precio;
-		pos_X_texto_boton_contratar_grupo_2 = ((float)(this.texto_boton_contratar.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_texto_boton_contratar_grupo_2 = this.texto_boton_contratar.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		vec2_texto_boton_contratar = this.texto_boton_contratar.guiText.pixelOffset;
 		vec2_texto_boton_contratar.x = pos_X_texto_boton_contratar_grupo_2
 		;
 		this.texto_boton_contratar.guiText.pixelOffset = vec2_texto_boton_contratar;
-		pos_X_texto_boton_precio_grupo_2 = ((float)(this.texto_boton_precio.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_texto_boton_precio_grupo_2 = this.texto_boton_precio.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		vec2_texto_boton_precio = this.texto_boton_precio.guiText.pixelOffset;
 		vec2_texto_boton_precio.x = pos_X_texto_boton_precio_grupo_2
 		;
 		this.texto_boton_precio.guiText.pixelOffset = vec2_texto_boton_precio;
-		pos_X_texto_nombre_grupo_2 = ((float)(this.texto_nombre.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_texto_nombre_grupo_2 = this.texto_nombre.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		vec2_texto_nombre = this.texto_nombre.guiText.pixelOffset;
 		vec2_texto_nombre.x = pos_X_texto_nombre_grupo_2
 		;
 		this.texto_nombre.guiText.pixelOffset = vec2_texto_nombre;
-		pos_X_icono_cara_grupo_2 = ((float)(this.icono_cara.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_icono_cara_grupo_2 = this.icono_cara.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_icono_cara = this.icono_cara.guiTexture.pixelInset;
 		rec_icono_cara.x = pos_X_icono_cara_grupo_2
 		;
 		this.icono_cara.guiTexture.pixelInset = rec_icono_cara;
-		pos_X_fondo_barra_habilidad_0_grupo_2 = ((float)(this.fondo_barra_habilidad_0.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_fondo_barra_habilidad_0_grupo_2 = this.fondo_barra_habilidad_0.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_fondo_barra_habilidad_0 = this.fondo_barra_habilidad_0.guiTexture.pixelInset;
 		rec_fondo_barra_habilidad_0.x = pos_X_fondo_barra_habilidad_0_grupo_2
 		;
 		this.fondo_barra_habilidad_0.guiTexture.pixelInset = rec_fondo_barra_habilidad_0;
-		pos_X_fondo_barra_habilidad_1_grupo_2 = ((float)(this.fondo_barra_habilidad_1.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_fondo_barra_habilidad_1_grupo_2 = this.fondo_barra_habilidad_1.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_fondo_barra_habilidad_1 = this.fondo_barra_habilidad_1.guiTexture.pixelInset;
 		rec_fondo_barra_habilidad_1.x = pos_X_fondo_barra_habilidad_1_grupo_2
 		;
 		this.fondo_barra_habilidad_1.guiTexture.pixelInset = rec_fondo_barra_habilidad_1;
-		pos_X_fondo_barra_habilidad_2_grupo_2 = ((float)(this.fondo_barra_habilidad_2.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_fondo_barra_habilidad_2_grupo_2 = this.fondo_barra_habilidad_2.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_fondo_barra_habilidad_2 = this.fondo_barra_habilidad_2.guiTexture.pixelInset;
 		rec_fondo_barra_habilidad_2.x = pos_X_fondo_barra_habilidad_2_grupo_2
 		;
 		this.fondo_barra_habilidad_2.guiTexture.pixelInset = rec_fondo_barra_habilidad_2;
-		pos_X_barra_habilidad_0_grupo_2 = ((float)(this.barra_habilidad_0.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_barra_habilidad_0_grupo_2 = this.barra_habilidad_0.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_barra_habilidad_0 = this.barra_habilidad_0.guiTexture.pixelInset;
 		rec_barra_habilidad_0.x = pos_X_barra_habilidad_0_grupo_2
 		;
 		this.barra_habilidad_0.guiTexture.pixelInset = rec_barra_habilidad_0;
-		pos_X_barra_habilidad_1_grupo_2 = ((float)(this.barra_habilidad_1.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_barra_habilidad_1_grupo_2 = this.barra_habilidad_1.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_barra_habilidad_1 = this.barra_habilidad_1.guiTexture.pixelInset;
 		rec_barra_habilidad_1.x = pos_X_barra_habilidad_1_grupo_2
 		;
 		this.barra_habilidad_1.guiTexture.pixelInset = rec_barra_habilidad_1;
-		pos_X_barra_habilidad_2_grupo_2 = ((float)(this.barra_habilidad_2.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_barra_habilidad_2_grupo_2 = this.barra_habilidad_2.guiTexture.pixelInset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		rec_barra_habilidad_2 = this.barra_habilidad_2.guiTexture.pixelInset;
 		rec_barra_habilidad_2.x = pos_X_barra_habilidad_2_grupo_2
 		;
 		this.barra_habilidad_2.guiTexture.pixelInset = rec_barra_habilidad_2;
-		pos_X_texto_habilidad_0_grupo_2 = ((float)(this.texto_habilidad_0.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_texto_habilidad_0_grupo_2 = this.texto_habilidad_0.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		vec2_texto_habilidad_0 = this.texto_habilidad_0.guiText.pixelOffset;
 		vec2_texto_habilidad_0.x = pos_X_texto_habilidad_0_grupo_2
 		;
 		this.texto_habilidad_0.guiText.pixelOffset = vec2_texto_habilidad_0;
-		pos_X_texto_habilidad_1_grupo_2 = ((float)(this.texto_habilidad_1.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_texto_habilidad_1_grupo_2 = this.texto_habilidad_1.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		vec2_texto_habilidad_1 = this.texto_habilidad_1.guiText.pixelOffset;
 		vec2_texto_habilidad_1.x = pos_X_texto_habilidad_1_grupo_2;
 		this.texto_habilidad_1.guiText.pixelOffset = vec2_texto_habilidad_1;
-		pos_X_texto_habilidad_2_grupo_2 = ((float)(this.texto_habilidad_2.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_texto_habilidad_2_grupo_2 = this.texto_habilidad_2.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		vec2_texto_habilidad_2 = this.texto_habilidad_2.guiText.pixelOffset;
 		vec2_texto_habilidad_2.x = pos_X_texto_habilidad_2_grupo_2
 		;
 		this.texto_habilidad_2.guiText.pixelOffset = vec2_texto_habilidad_2;
-		pos_X_texto_valor_habilidad_0_grupo_2 = ((float)(this.texto_valor_habilidad_0.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_texto_valor_habilidad_0_grupo_2 = this.texto_valor_habilidad_0.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		vec2_texto_valor_habilidad_0 = this.texto_valor_habilidad_0.guiText.pixelOffset;
 		vec2_texto_valor_habilidad_0.x = pos_X_texto_valor_habilidad_0_grupo_2
 		;
 		this.texto_valor_habilidad_0.guiText.pixelOffset = vec2_texto_valor_habilidad_0;
-		pos_X_texto_valor_habilidad_1_grupo_2 = ((float)(this.texto_valor_habilidad_1.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_texto_valor_habilidad_1_grupo_2 = this.texto_valor_habilidad_1.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		vec2_texto_valor_habilidad_1 = this.texto_valor_habilidad_1.guiText.pixelOffset;
 		vec2_texto_valor_habilidad_1.x = pos_X_texto_valor_habilidad_1_grupo_2
 		;
 		this.texto_valor_habilidad_1.guiText.pixelOffset = vec2_texto_valor_habilidad_1;
-		pos_X_texto_valor_habilidad_2_grupo_2 = ((float)(this.texto_valor_habilidad_2.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel)));
+		pos_X_texto_valor_habilidad_2_grupo_2 = this.texto_valor_habilidad_2.guiText.pixelOffset.x + (UnityEngine.Screen.width * this.grupo_panel);
 		vec2_texto_valor_habilidad_2 = this.texto_valor_habilidad_2.guiText.pixelOffset;
 		vec2_texto_valor_habilidad_2.x = pos_X_texto_valor_habilidad_2_grupo_2
 		;
@@ -620,7 +542,7 @@ public class PosicionadorPanelCarrouselContratacion : UnityEngine.MonoBehaviour
 	}
 	public virtual void  MejorarRendimiento() 
 	{
-		if (((double)this.fondo_panel.guiTexture.pixelInset.x) > UnityEngine.Screen.width || !(((double)this.fondo_panel.guiTexture.pixelInset.x) >= -this.fondo_panel.guiTexture.pixelInset.width))
+		if (this.fondo_panel.guiTexture.pixelInset.x > UnityEngine.Screen.width || !(this.fondo_panel.guiTexture.pixelInset.x >= -this.fondo_panel.guiTexture.pixelInset.width))
 		{
 			this.fondo_panel.guiTexture.enabled = false;
 			this.fondo_boton_contratar.guiTexture.enabled = false;
