@@ -17,27 +17,21 @@ public class PosicionadorListadoLateralPlayers : MonoBehaviour
 	
 	public virtual void Awake()
 	{
-		int i = 0;
-		float y = this.fondo_hud_player.guiTexture.pixelInset.y;
-		Rect pixelInset;
-		pixelInset = this.array_fondos_listado[0].guiTexture.pixelInset; pixelInset.y = y;
+		Rect pixelInset = this.array_fondos_listado[0].guiTexture.pixelInset;
+		pixelInset.y = this.fondo_hud_player.guiTexture.pixelInset.y;
 		this.array_fondos_listado[0].guiTexture.pixelInset = pixelInset;
-		for (i = 1; i < this.array_fondos_listado.Length; i++)
+		for (int i = 1; i < this.array_fondos_listado.Length; i++)
 		{
+			pixelInset = this.array_fondos_listado[i].guiTexture.pixelInset;
 			if (i < 3)
 			{
-				float num = this.array_fondos_listado[i - 1].guiTexture.pixelInset.y - this.array_fondos_listado[i].guiTexture.pixelInset.height * 1.1f;
-				Rect pixelInset2;
-				pixelInset2 = this.array_fondos_listado[i].guiTexture.pixelInset; pixelInset2.y = num;
-				this.array_fondos_listado[i].guiTexture.pixelInset = pixelInset2;
+				pixelInset.y = this.array_fondos_listado[i - 1].guiTexture.pixelInset.y - this.array_fondos_listado[i].guiTexture.pixelInset.height * 1.1f;
 			}
 			else
 			{
-				float num2 = this.array_fondos_listado[i - 1].guiTexture.pixelInset.y - this.array_fondos_listado[i].guiTexture.pixelInset.height * 2.2f;
-				Rect pixelInset3;
-				pixelInset3 = this.array_fondos_listado[i].guiTexture.pixelInset; pixelInset3.y = num2;
-				this.array_fondos_listado[i].guiTexture.pixelInset = pixelInset3;
+				pixelInset.y = this.array_fondos_listado[i - 1].guiTexture.pixelInset.y - this.array_fondos_listado[i].guiTexture.pixelInset.height * 2.2f;
 			}
+			this.array_fondos_listado[i].guiTexture.pixelInset = pixelInset;
 		}
 	}
 	

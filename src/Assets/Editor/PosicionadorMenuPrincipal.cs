@@ -16,16 +16,14 @@ public class PosicionadorMenuPrincipal : MonoBehaviour
 	public virtual void Awake()
 	{
 		this.separacion = Screen.height * 0.005f;
-		float y = Screen.height - (this.fondo_botones_izquierda[0].guiTexture.pixelInset.height + this.separacion) * 9;
-		Rect pixelInset;
-		pixelInset = this.fondo_botones_izquierda[0].guiTexture.pixelInset; pixelInset.y = y;
+		Rect pixelInset = this.fondo_botones_izquierda[0].guiTexture.pixelInset;
+		pixelInset.y = Screen.height - (this.fondo_botones_izquierda[0].guiTexture.pixelInset.height + this.separacion) * 9;
 		this.fondo_botones_izquierda[0].guiTexture.pixelInset = pixelInset;
 		for (int i = 1; i < this.fondo_botones_izquierda.Length; i++)
 		{
-			float y2 = this.fondo_botones_izquierda[i - 1].guiTexture.pixelInset.y + this.fondo_botones_izquierda[i].guiTexture.pixelInset.height + this.separacion;
-			Rect pixelInset2;
-			pixelInset2 = this.fondo_botones_izquierda[i].guiTexture.pixelInset; pixelInset2.y = y2;
-			this.fondo_botones_izquierda[i].guiTexture.pixelInset = pixelInset2;
+			pixelInset = this.fondo_botones_izquierda[i].guiTexture.pixelInset;
+			pixelInset.y = this.fondo_botones_izquierda[i - 1].guiTexture.pixelInset.y + this.fondo_botones_izquierda[i].guiTexture.pixelInset.height + this.separacion;
+			this.fondo_botones_izquierda[i].guiTexture.pixelInset = pixelInset;
 		}
 	}
 	

@@ -13,9 +13,8 @@ public class PosicionadorPanelMensajesCopiloto : MonoBehaviour
 	
 	public virtual void Awake()
 	{
-		float num = this.fondo.guiTexture.pixelInset.height * 1.2f;
-		Rect pixelInset;
-		pixelInset = this.fondo.guiTexture.pixelInset; pixelInset.y = num;
+		Rect pixelInset = this.fondo.guiTexture.pixelInset;
+		pixelInset.y = this.fondo.guiTexture.pixelInset.height * 1.2f;
 		this.fondo.guiTexture.pixelInset = pixelInset;
 	}
 	
