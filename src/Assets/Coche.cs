@@ -338,7 +338,7 @@ public class Coche : MonoBehaviour {
 				//desactivar colision coche, icono de boxes y botones de carril no se mostraran
 				if(waypoint_activo.GetEstamosPitLane()){
 						
-						velocidad = Mathf.Lerp(velocidad, 50, smooth_cambio_velocidad*Time.deltaTime);
+						velocidad = Mathf.Lerp(velocidad, velocidad_pitlane, smooth_cambio_velocidad*Time.deltaTime);
 												
 						//desactivar colider del coche para evitar colision con el waypoint en las boxes
 						DesactivarColisionCoche();
@@ -355,7 +355,7 @@ public class Coche : MonoBehaviour {
 							//cambio de carril automatico pasar de carril boxes a cada
 							carril_actual = 3;
 							//establecer velocidad transito en la salida de boxes 50 Km/h
-							velocidad = Mathf.Lerp(velocidad, 50, smooth_cambio_velocidad*Time.deltaTime);
+							velocidad = Mathf.Lerp(velocidad, velocidad_pitlane, smooth_cambio_velocidad*Time.deltaTime);
 						
 							//activar botones cambio de carril en salida de boxes
 							script_control_coche_usuario.ActivarBotonesCarriles();	

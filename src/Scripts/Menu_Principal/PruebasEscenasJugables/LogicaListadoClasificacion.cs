@@ -27,13 +27,13 @@ public class LogicaListadoClasificacion : MonoBehaviour
 	public virtual void Awake()
 	{
 		matriz_puntuaciones = new int[20, 16];
-		string text = string.Empty;
+		string clave = string.Empty;
 		for (int i = 0; 20 > i; i++)
 		{
 			for (int j = 0; 16 > j; j++)
 			{
-				text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("PUNTUACION_PLAYER_", i), "_CIRCUITO_"), j);
-				matriz_puntuaciones[i, j] = PlayerPrefs.GetInt(text);
+				clave = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition("PUNTUACION_PLAYER_", i), "_CIRCUITO_"), j);
+				matriz_puntuaciones[i, j] = PlayerPrefs.GetInt(clave);
 			}
 		}
 		array_puntuaciones_totales = (int[])new UnityScript.Lang.Array(20).ToBuiltin(typeof(int));

@@ -10,9 +10,9 @@ public class PosicionadorBotonesUsuario : MonoBehaviour {
 	public virtual void Awake () {
 		
 		float separacion = Screen.width * 0.0027f;
-		float posicion_x_primer_boton = separacion * 30 ;
+		float posicion_y_primer_boton = separacion * 30 ;
 		Rect aux_pos_primer_boton = array_botones[0].pixelInset;
-		aux_pos_primer_boton.y = posicion_x_primer_boton;
+		aux_pos_primer_boton.y = posicion_y_primer_boton;
 		array_botones[0].pixelInset = aux_pos_primer_boton;
 		float posicion_y_fondo = array_botones[0].pixelInset.y - separacion ;
 		Rect aux_pos_fondo = fondo.pixelInset;
@@ -23,10 +23,10 @@ public class PosicionadorBotonesUsuario : MonoBehaviour {
 		aux_height_fondo.height = height_fondo;
 		fondo.pixelInset = aux_height_fondo;
 		//WIDTH 1.8 con respecto height para mantener proporcion optima en todas las resoluciones
-		float withd_fondo = 1.8f * fondo.pixelInset.height ;
-		Rect aux_withd_fondo = fondo.pixelInset;
-		aux_withd_fondo.width =  withd_fondo;
-		fondo.pixelInset = aux_withd_fondo;
+		float width_fondo = 1.8f * fondo.pixelInset.height ;
+		Rect aux_width_fondo = fondo.pixelInset;
+		aux_width_fondo.width =  width_fondo;
+		fondo.pixelInset = aux_width_fondo;
 		float posicion_y_boton_datos_usuario = array_botones[0].pixelInset.y + 2.14f * array_botones[0].pixelInset.height + separacion*2;//2.14 estipulado
 		Rect aux_pos_boton_datos = array_botones[1].pixelInset;
 		aux_pos_boton_datos.y = posicion_y_boton_datos_usuario;

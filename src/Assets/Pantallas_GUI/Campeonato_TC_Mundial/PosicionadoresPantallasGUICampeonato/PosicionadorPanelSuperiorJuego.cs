@@ -23,9 +23,9 @@ public class PosicionadorPanelSuperiorJuego : MonoBehaviour {
 		separacion = fondo_superior.pixelInset.height - fondo_crono.pixelInset.height ;
 		
 		//FONDO_HITO
-		float w=fondo_superior.pixelInset.x ,h=Screen.height - fondo_superior.pixelInset.height ;
-		Rect autoAjustado_Hito_World = new Rect( w , h,fondo_superior.pixelInset.width, fondo_superior.pixelInset.height);
-		fondo_superior.pixelInset = autoAjustado_Hito_World;
+		float x=fondo_superior.pixelInset.x ,y=Screen.height - fondo_superior.pixelInset.height ;
+		Rect rect_fondo_superior = new Rect( x , y,fondo_superior.pixelInset.width, fondo_superior.pixelInset.height);
+		fondo_superior.pixelInset = rect_fondo_superior;
 		
 		//posCrono
 		float posicion_y_crono = fondo_superior.pixelInset.y + separacion * 0.5f ;

@@ -18,9 +18,9 @@ public class PosicionadorPanelesEscenaCampeonato : MonoBehaviour {
 		
 		float separacion_fondos = fondo_general.pixelInset.height - fondo_panel.pixelInset.height;
 		float posicion_y_fondo = fondo_general.pixelInset.y + separacion_fondos/2 ;
-		Rect aux_fondo_general = fondo_panel.pixelInset;
-		aux_fondo_general.y = posicion_y_fondo;
-		fondo_panel.pixelInset = aux_fondo_general;
+		Rect aux_fondo_panel = fondo_panel.pixelInset;
+		aux_fondo_panel.y = posicion_y_fondo;
+		fondo_panel.pixelInset = aux_fondo_panel;
 		separacion = fondo_panel.pixelInset.height * 0.08f ;
 		
 		float posicion_y_objetivo_icono = fondo_panel.pixelInset.y + fondo_panel.pixelInset.height - objetivo_icono.pixelInset.height - separacion * 0.5f;

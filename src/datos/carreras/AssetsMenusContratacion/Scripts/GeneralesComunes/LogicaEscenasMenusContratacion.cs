@@ -109,9 +109,9 @@ public class LogicaEscenasMenusContratacion : MonoBehaviour
 						{
 							array_botones_contratar_pulsados[j] = true;
 							//Aclarado del boton
-							Color color_del_start_pressed = array_botones_contratar[j].color;
-							color_del_start_pressed.a = 0.3f;
-							array_botones_contratar[j].color = color_del_start_pressed;
+							Color color_boton_contratar = array_botones_contratar[j].color;
+							color_boton_contratar.a = 0.3f;
+							array_botones_contratar[j].color = color_boton_contratar;
 						}
 					}
 				}
@@ -148,9 +148,9 @@ public class LogicaEscenasMenusContratacion : MonoBehaviour
 						//Se restablecen los indicadores de boton pulsado
 						boton_menu_principal_pulsado = false;
 						//Se oscurece el boton
-						Color color_start_second = boton_menu_principal.color;
-						color_start_second.a = 0.5f;
-						boton_menu_principal.color = color_start_second;
+						Color color_menu_principal = boton_menu_principal.color;
+						color_menu_principal.a = 0.5f;
+						boton_menu_principal.color = color_menu_principal;
 					}
 				}
 				else
@@ -163,9 +163,9 @@ public class LogicaEscenasMenusContratacion : MonoBehaviour
 							{
 								array_botones_contratar_pulsados[j] = false;
 								//Se oscurece el boton
-								Color color_del_start_second = array_botones_contratar[j].color;
-								color_del_start_second.a = 0.5f;
-								array_botones_contratar[j].color = color_del_start_second;
+								Color color_boton_contratar = array_botones_contratar[j].color;
+								color_boton_contratar.a = 0.5f;
+								array_botones_contratar[j].color = color_boton_contratar;
 								
 								//Se desactivan la GUI para poner el relieve
 								DesactivarGUI();
@@ -184,9 +184,9 @@ public class LogicaEscenasMenusContratacion : MonoBehaviour
 							{
 								array_botones_contratar_pulsados[j] = false;
 								//Se oscurece el boton
-								Color color_del_start_release = array_botones_contratar[j].color;
-								color_del_start_release.a = 0.5f;
-								array_botones_contratar[j].color = color_del_start_release;
+								Color color_boton_contratar = array_botones_contratar[j].color;
+								color_boton_contratar.a = 0.5f;
+								array_botones_contratar[j].color = color_boton_contratar;
 							}
 						}
 					}
@@ -301,9 +301,9 @@ public class LogicaEscenasMenusContratacion : MonoBehaviour
 			{
 				if(!array_botones_contratar[j].HitTest(input_position) )
 				{
-					Color color_del_destroy = array_botones_contratar[j].color;
-					color_del_destroy.a = 0.5f;
-					array_botones_contratar[j].color = color_del_destroy;
+					Color color_boton_contratar = array_botones_contratar[j].color;
+					color_boton_contratar.a = 0.5f;
+					array_botones_contratar[j].color = color_boton_contratar;
 				}
 			}
 		}

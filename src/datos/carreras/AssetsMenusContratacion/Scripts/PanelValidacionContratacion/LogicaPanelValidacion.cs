@@ -55,18 +55,18 @@ public class LogicaPanelValidacion : MonoBehaviour
 				{
 					boton_contratar_pulsado = true;
 					//Aclarado del boton
-					Color color_contratar_menu_principal = boton_contratar.color;
-					color_contratar_menu_principal.a = 0.3f;
-					boton_contratar.color = color_contratar_menu_principal;
+					Color color_contratar = boton_contratar.color;
+					color_contratar.a = 0.3f;
+					boton_contratar.color = color_contratar;
 				}
 				//Si el boton de cancelar se ha pulsado
 				else if(boton_cancelar.HitTest(input_position))
 				{
 					boton_cancelar_pulsado = true;
 					//Aclarado del boton
-					Color color_menu_principal = boton_cancelar.color;
-					color_menu_principal.a = 0.3f;
-					boton_cancelar.color = color_menu_principal;
+					Color color_cancelar = boton_cancelar.color;
+					color_cancelar.a = 0.3f;
+					boton_cancelar.color = color_cancelar;
 				}
 			}
 		}
@@ -134,9 +134,9 @@ public class LogicaPanelValidacion : MonoBehaviour
 						//Se restablecen los indicadores de boton pulsado
 						boton_contratar_pulsado = false;
 						//Se oscurece el boton
-						Color color_menu_principal = boton_contratar.color;
-						color_menu_principal.a = 0.5f;
-						boton_contratar.color = color_menu_principal;
+						Color color_contratar = boton_contratar.color;
+						color_contratar.a = 0.5f;
+						boton_contratar.color = color_contratar;
 					}
 				}
 				//Si el boton de cancelar se pulsa
@@ -147,9 +147,9 @@ public class LogicaPanelValidacion : MonoBehaviour
 						//Se restablecen los indicadores de boton pulsado
 						boton_cancelar_pulsado = false;
 						//Se oscurece el boton
-						Color color_start_second = boton_cancelar.color;
-						color_start_second.a = 0.5f;
-						boton_cancelar.color = color_start_second;
+						Color color_cancelar = boton_cancelar.color;
+						color_cancelar.a = 0.5f;
+						boton_cancelar.color = color_cancelar;
 						//Lanza la coroutine que desaparece el panel del menu principal
  						StartCoroutine(script_posicionador_panel_validacion.DesaparecerPorDerecha());
 						//Activa el sonido del boton
@@ -178,15 +178,15 @@ public class LogicaPanelValidacion : MonoBehaviour
 			
 			if(!boton_contratar.HitTest(input_position) )
 			{
-				Color color_contratar_menu_principal = boton_contratar.color;
-				color_contratar_menu_principal.a = 0.5f;
-				boton_contratar.color = color_contratar_menu_principal;
+				Color color_contratar = boton_contratar.color;
+				color_contratar.a = 0.5f;
+				boton_contratar.color = color_contratar;
 			}
 			if(!boton_cancelar.HitTest(input_position) )
 			{
-				Color color_menu_principal = boton_cancelar.color;
-				color_menu_principal.a = 0.5f;
-				boton_cancelar.color = color_menu_principal;
+				Color color_cancelar = boton_cancelar.color;
+				color_cancelar.a = 0.5f;
+				boton_cancelar.color = color_cancelar;
 			}
 		}
 	}
