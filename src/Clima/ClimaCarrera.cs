@@ -163,10 +163,10 @@ public class ClimaCarrera : MonoBehaviour {
 	public virtual void PistaSeca (bool b) {
 		pista_seca = b;
 		if (b) {
-			script_gui_carrera.ActualizarHUDTemperaturaPista((int)Random.Range(20,30));
+			script_gui_carrera.ActualizarHUDTemperaturaPista(Random.Range(20,30));
 			script_gui_carrera.ActualizarHUDEstadoPista(true);
 		} else {
-			script_gui_carrera.ActualizarHUDTemperaturaPista((int)Random.Range(10,20));
+			script_gui_carrera.ActualizarHUDTemperaturaPista(Random.Range(10,20));
 			script_gui_carrera.ActualizarHUDEstadoPista(false);
 		}
 	}

@@ -55,7 +55,7 @@ public class IndicadorProgresoCambioRuedas : MonoBehaviour
                 this.StartCoroutine_Auto(this.DesactivarHUDProgreso());
             }
             this.tiempo_progreso = this.tiempo_progreso + Time.deltaTime;
-            this.texto_tiempo.text = ((System.Math.Round((double)this.tiempo_progreso, 1)).ToString() + "\nsec");
+            this.texto_tiempo.text = ((System.Math.Round(this.tiempo_progreso, 1)).ToString() + "\nsec");
         }
     }
 
