@@ -143,9 +143,9 @@ public class GestionCarrouselLogros : MonoBehaviour
 			gui_color.a = 0.2F;
 			array_indicadores_carrousel[i].guiTexture.color = gui_color;
 		}
-		Color gui_color1 = array_indicadores_carrousel[c].guiTexture.color;
-		gui_color1.a = 0.5F;
-		array_indicadores_carrousel[c].guiTexture.color = gui_color1;
+		Color gui_color_seleccionado = array_indicadores_carrousel[c].guiTexture.color;
+		gui_color_seleccionado.a = 0.5F;
+		array_indicadores_carrousel[c].guiTexture.color = gui_color_seleccionado;
 	}
 	
 	new public virtual void Main() {
